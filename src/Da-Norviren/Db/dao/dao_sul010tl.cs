@@ -1,0 +1,15 @@
+using System;
+
+using Dau.Data;
+using Welnoro.Db.Norviren.tbl;
+
+namespace Welnoro.Db.Norviren.dao
+{
+    [Serializable]        
+    
+    public class dao_sul010tl : DaoBase<sul010tl, string>
+    {
+
+
+    }
+}

@@ -1,0 +1,52 @@
+namespace Welnoro.Db.Norviren.dao
+{
+	using System;	
+	using System.Collections.Generic;
+	
+	/// <summary>
+	/// 3주 	강의시간표마스터
+	/// </summary>
+	[Serializable]
+	public class dao_sue310tl:DaoBase<Welnoro.Db.Norviren.tbl.sue310tl,Welnoro.Db.Norviren.tbl.sue310tl>
+	{
+	
+		
+		
+		///<summary>
+		/// 교과목과목시간표 테이블 가져오기
+		/// </summary>
+		public virtual Welnoro.Db.Norviren.tbl.sue310tl GetById
+		(
+			string sue310_year
+,			string sue310_smt
+,			string sue310_curi_num
+,			string sue310_course_cls
+,			string sue310_grad_div
+,			string sue310_week_tp
+,			string sue310_eng_flag
+		)
+		{	
+			
+			string whereString = " sue310_year=:sue310_year and sue310_smt=:sue310_smt and sue310_curi_num=:sue310_curi_num and sue310_course_cls=:sue310_course_cls and sue310_grad_div=:sue310_grad_div and sue310_week_tp=:sue310_week_tp and sue310_eng_flag=:sue310_eng_flag ";
+			
+			Dictionary<string,dynamic> parameters = new Dictionary<string, dynamic>();
+			
+			parameters.Add(@"sue310_year",sue310_year);
+			parameters.Add(@"sue310_smt",sue310_smt);
+			parameters.Add(@"sue310_curi_num",sue310_curi_num);
+			parameters.Add(@"sue310_course_cls",sue310_course_cls);
+			parameters.Add(@"sue310_grad_div",sue310_grad_div);
+			parameters.Add(@"sue310_week_tp",sue310_week_tp);
+			parameters.Add(@"sue310_eng_flag",sue310_eng_flag);
+			
+			List<Welnoro.Db.Norviren.tbl.sue310tl> list = GetByWhere(whereString,parameters);
+			
+			if(list.Count < 1)
+				return null;
+			else if(list.Count == 1)
+				return list[0];
+			else
+				throw new Exception("여러 행이 선택되었습니다");
+		}
+	}
+}

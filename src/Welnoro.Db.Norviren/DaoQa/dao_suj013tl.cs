@@ -1,0 +1,31 @@
+using System;
+
+using Welnoro.Db;
+using Welnoro.Db.Yf.dao;
+using Welnoro.Db.dao;
+using Dau;
+using Welnoro.Db.Norviren.tbl;
+using Welnoro.Utility;
+
+using Dau.Query.ExpressObj;
+using Dau.Metadata;
+using Dau.Connect;
+
+namespace Welnoro.Db.Norviren.dao
+{
+    ///<summary>
+    ///table명 => suj013tl
+    ///</summary>
+    [Serializable()]   
+    public class dao_suj013tl : DaoBase<tbl.suj013tl, string>
+    {
+        //sub dao맴버를 추가할수 이게 있습니다.        
+        #region ◆ 키로 검색하는 함수들..
+        #endregion        
+        #region ◆ 마스터 값 검사
+        
+        #endregion 
+        public dao_suj013tl() : base() { }
+    }
+
+}

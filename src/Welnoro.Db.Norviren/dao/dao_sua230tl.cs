@@ -1,0 +1,14 @@
+using System;
+using System.Data.OleDb;
+using System.Web;
+using Welnoro.Db.Norviren.tbl;
+
+
+
+namespace Welnoro.Db.Norviren.dao
+{
+    [Serializable]
+    public class dao_sua230tl : DaoBase<sua230tl, String>
+    {
+    }
+}

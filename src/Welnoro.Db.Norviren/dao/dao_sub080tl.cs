@@ -1,0 +1,12 @@
+using Dau;
+using System;
+using System.Linq.Expressions;
+using Welnoro.Db.Norviren.tbl;
+
+namespace Welnoro.Db.Norviren.dao
+{
+	[Serializable]
+	public class dao_sub080tl : DaoBase <sub080tl, string>
+	{
+	}
+}

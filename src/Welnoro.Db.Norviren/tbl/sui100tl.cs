@@ -1,0 +1,92 @@
+using System;
+
+namespace Welnoro.Db.Norviren.tbl
+{
+    [Serializable]
+    public class sui100tl
+    {
+        public sui100tl() { }
+
+        public virtual string sui010_student_cd { get; set; }
+        public virtual string sui010_year { get; set; }
+        public virtual string sui010_smt { get; set; }
+        public virtual string sui010_chg_div { get; set; }
+        public virtual string sui010_college_cd { get; set; }
+        public virtual string sui010_dept_cd { get; set; }
+        public virtual string sui010_major_cd { get; set; }
+        public virtual string sui010_class_div { get; set; }
+        public virtual string sui010_graduate_sts { get; set; }
+        public virtual decimal? sui010_smt_cnt { get; set; }
+        public virtual string sui010_ent_year { get; set; }
+        public virtual string sui010_non_tp { get; set; }
+        public virtual string sui010_non_pass { get; set; }
+        public virtual string sui010_exeception_cont { get; set; }
+        public virtual string sui010_minor_cd { get; set; }
+        public virtual string sui010_minor_flag { get; set; }
+        public virtual string sui010_smajor_cd { get; set; }
+        public virtual string sui010_smajor_flag { get; set; }
+        public virtual decimal? sui010_gdtctf_num { get; set; }
+        public virtual decimal? sui010_bksu_gdtctf_num { get; set; }
+        public virtual string sui010_deg_num1 { get; set; }
+        public virtual string sui010_deg_num2 { get; set; }
+        public virtual string sui010_bksu_deg_num1 { get; set; }
+        public virtual string sui010_bksu_deg_num2 { get; set; }
+        public virtual decimal? sui010_tot_gdt_seq { get; set; }
+        public virtual decimal? sui010_gdt_seq { get; set; }
+        public virtual decimal? sui010_bksu_gdt_seq { get; set; }
+        public virtual string sui010_non_gbn { get; set; }
+        public virtual DateTime? sui010_non_dt { get; set; }
+        public virtual string sui010_non_id { get; set; }
+        public virtual DateTime? sui010_jol_dt { get; set; }
+        public virtual string sui010_user_id { get; set; }
+        public virtual string sui010_pgm_id { get; set; }
+        public virtual string sui010_deg_cd { get; set; }
+        public virtual string sui010_bksu_deg_cd { get; set; }
+        public virtual string sui010_bu_deg_cd { get; set; }
+        public virtual string sui010_sign_div { get; set; }
+        public virtual string sui010_sign_tp { get; set; }
+        public virtual string sui010_5year_div { get; set; }
+        public virtual string sui010_apply_year { get; set; }
+        public virtual DateTime? sui010_upd_dt { get; set; }
+        public virtual string sui010_egdt_div { get; set; }
+        public virtual string sui010_egdt_dept_cd { get; set; }
+        public virtual string sui010_egdt_major_cd { get; set; }
+        public virtual decimal? sui010_egdt_student_year { get; set; }
+        public virtual string sui010_rmajor_cd { get; set; }
+        public virtual string sui010_rmajor_flag { get; set; }
+        public virtual string sui010_confirm_yn { get; set; }
+        public virtual decimal? sui010_yn_gdtctf_num { get; set; }
+        public virtual string sui010_yn_deg_num1 { get; set; }
+        public virtual string sui010_yn_deg_num2 { get; set; }
+        public virtual string sui010_yn_deg_cd { get; set; }
+        public virtual decimal? sui010_yn_gdt_seq { get; set; }
+        public virtual DateTime? sui010_confirm_dt { get; set; }
+        public virtual string sui010_confirm_user_id { get; set; }
+        public virtual DateTime? sui010_add_dt { get; set; }
+        public virtual string sui010_add_id { get; set; }
+        public virtual string sui010_add_pgm_id { get; set; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null) return false;
+            var t = obj as sui100tl;
+            if (t == null) return false;
+            if (sui010_student_cd == t.sui010_student_cd
+                && sui010_year == t.sui010_year
+                && sui010_smt == t.sui010_smt
+                && sui010_chg_div == t.sui010_chg_div)
+                return true;
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = GetType().GetHashCode();
+            hash = (hash * 397) ^ (sui010_student_cd == null ? 0 : sui010_student_cd.GetHashCode());
+            hash = (hash * 397) ^ (sui010_year == null ? 0 : sui010_year.GetHashCode());
+            hash = (hash * 397) ^ (sui010_smt == null ? 0 : sui010_smt.GetHashCode());
+            hash = (hash * 397) ^ (sui010_chg_div == null ? 0 : sui010_chg_div.GetHashCode());
+            return hash;
+        }
+    }
+}

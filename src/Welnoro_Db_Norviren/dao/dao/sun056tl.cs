@@ -1,0 +1,11 @@
+using Dau;
+using Dau.Data;
+using Welnoro.Db.Norviren.tbl;
+using System;
+namespace Welnoro.Db.Norviren.dao
+{
+    [Serializable]
+    public class dao_sun056tl : DaoBase<sun056tl, DateTime>
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+using Welnoro.Db.Norviren.tbl;
+
+namespace Welnoro.Db.Norviren.dao
+{
+	///<summary>
+	/// OTL용 Dao : DB_connection_inf
+	///</summary>
+	[Serializable]
+	public class dao_sud010tl : DaoBase<sud010tl, string>
+	{
+
+		//생성자
+		public dao_sud010tl()
+		{
+
+		}
+	}
+}

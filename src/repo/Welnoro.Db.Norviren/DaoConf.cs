@@ -1,0 +1,7 @@
+namespace Welnoro.Db.Norviren
+{
+    public class DaoConf
+    {
+        public static string ConfigKey = "Welnoro.Db.Norviren.Conf";
+    }
+}
