@@ -1,7 +1,7 @@
 using Dau;
 using Dau.Data;
 
-namespace Welnoro.Db.Norviren
+namespace Welnoro.Db.Norviren.dao
 {
     public class DaoBase<T, idT> : NhDao<T, idT> where T : class
     {
