@@ -52,11 +52,11 @@ namespace Welnoro.Db.Norviren.Tests
             sgd070tl stored = Db.Row<sgd070tl>(5);
             Db.Table(Db.Main, Db.Row<sgd070tl>(4), stored);
 
-            sgd070tl found = new dao_sgd070tl().GetById("sgd070_cert_no5", "sgd070_student_cd5", "sgd070_grad_div5", "sgd070_degr_div5", "sgd070_cert_cd5", stored.sgd070_date);
+            sgd070tl found = new dao_sgd070tl().GetById(stored.sgd070_cert_no, stored.sgd070_student_cd, stored.sgd070_grad_div, stored.sgd070_degr_div, stored.sgd070_cert_cd, stored.sgd070_date);
 
             Assert.NotNull(found);
             Assert.Equal(stored.sgd070_date, found.sgd070_date);
-            Assert.Equal("sgd070_cert_no5", found.sgd070_cert_no);
+            Assert.Equal(stored.sgd070_cert_no, found.sgd070_cert_no);
         }
     }
 
