@@ -629,7 +629,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(wps010tl).GetHashCode();
                 result = (result * 397) ^ (wps010_year == null ? 0 : this.wps010_year.GetHashCode());
                 result = (result * 397) ^ (wps010_smt == null ? 0 : this.wps010_smt.GetHashCode());
                 result = (result * 397) ^ (wps010_id1 == null ? 0 : this.wps010_id1.GetHashCode());
