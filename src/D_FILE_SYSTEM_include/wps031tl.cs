@@ -50,7 +50,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps031tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps031_year == null ? 0 : this.wps031_year.GetHashCode());
 

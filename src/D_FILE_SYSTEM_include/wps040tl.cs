@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps040tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps040_year == null ? 0 : this.wps040_year.GetHashCode());
 

@@ -58,7 +58,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps050tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps050_year == null ? 0 : this.wps050_year.GetHashCode());
 

@@ -62,7 +62,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps061tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps061_year == null ? 0 : this.wps061_year.GetHashCode());
 

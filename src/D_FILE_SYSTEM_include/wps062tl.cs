@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps062tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps062_year == null ? 0 : this.wps062_year.GetHashCode());
 

@@ -38,7 +38,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps063tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps063_year == null ? 0 : this.wps063_year.GetHashCode());
 

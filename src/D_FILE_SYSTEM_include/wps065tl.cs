@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps065tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps065_issn1 == null ? 0 : this.wps065_issn1.GetHashCode());
 

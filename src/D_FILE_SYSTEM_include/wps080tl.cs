@@ -48,7 +48,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps080tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps080_year == null ? 0 : this.wps080_year.GetHashCode());
 

@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps090tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps090_year == null ? 0 : this.wps090_year.GetHashCode());
 

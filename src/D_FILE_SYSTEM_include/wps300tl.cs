@@ -102,7 +102,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps300tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps300_year == null ? 0 : this.wps300_year.GetHashCode());
 

@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(wps320tl).GetHashCode();
 
             hash = (hash * 397) ^ (this.wps320_year == null ? 0 : this.wps320_year.GetHashCode());
 

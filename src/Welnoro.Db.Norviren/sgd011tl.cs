@@ -191,7 +191,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd011tl).GetHashCode();
             result = (result * 397) ^ (sgd011_sys_dt != null ? sgd011_sys_dt.GetHashCode() : 0);
             result = (result * 397) ^ (sgd011_sys_tm != null ? sgd011_sys_tm.GetHashCode() : 0);
             result = (result * 397) ^ (sgd011_usr_id != null ? sgd011_usr_id.GetHashCode() : 0);

@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd020tl).GetHashCode();
             result = (result * 397) ^ (sgd020_grad_div != null ? sgd020_grad_div.GetHashCode() : 0);
             result = (result * 397) ^ (sgd020_dept_cd != null ? sgd020_dept_cd.GetHashCode() : 0);
             result = (result * 397) ^ (sgd020_major_nm != null ? sgd020_major_nm.GetHashCode() : 0);

@@ -48,7 +48,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd030tl).GetHashCode();
             result = (result * 397) ^ (sgd030_student_cd != null ? sgd030_student_cd.GetHashCode() : 0);
             result = (result * 397) ^ sgd030_seq.GetHashCode();
             result = (result * 397) ^ sgd030_change_dt.GetHashCode();

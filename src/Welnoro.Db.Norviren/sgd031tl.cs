@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd031tl).GetHashCode();
             result = (result * 397) ^ (sgd031_student_cd != null ? sgd031_student_cd.GetHashCode() : 0);
             result = (result * 397) ^ sgd031_apply_dt.GetHashCode();
             return result;

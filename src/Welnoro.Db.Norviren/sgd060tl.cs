@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd060tl).GetHashCode();
             result = (result * 397) ^ (sgd060_gubun != null ? sgd060_gubun.GetHashCode() : 0);
             result = (result * 397) ^ (sgd060_code != null ? sgd060_code.GetHashCode() : 0);
             return result;

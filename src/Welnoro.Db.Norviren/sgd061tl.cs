@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd061tl).GetHashCode();
             result = (result * 397) ^ (sgd061_grad_div != null ? sgd061_grad_div.GetHashCode() : 0);
             result = (result * 397) ^ (sgd061_year != null ? sgd061_year.GetHashCode() : 0);
             result = (result * 397) ^ (sgd061_smt != null ? sgd061_smt.GetHashCode() : 0);

@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(sgd065tl).GetHashCode();
             result = (result * 397) ^ (sgd065_gubun != null ? sgd065_gubun.GetHashCode() : 0);
             result = (result * 397) ^ (sgd065_univ != null ? sgd065_univ.GetHashCode() : 0);
             return result;

@@ -86,7 +86,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi025tl).GetHashCode();
 			hash = hash * 397 ^ (sgi025_year == null ? 0 : sgi025_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi025_smt == null ? 0 : sgi025_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgi025_grad_div == null ? 0 : sgi025_grad_div.GetHashCode()); 

@@ -81,7 +81,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi026tl).GetHashCode();
 			hash = hash * 397 ^ (sgi026_year == null ? 0 : sgi026_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi026_smt == null ? 0 : sgi026_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgi026_grad_div == null ? 0 : sgi026_grad_div.GetHashCode()); 

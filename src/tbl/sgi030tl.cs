@@ -119,7 +119,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi030tl).GetHashCode();
 			hash = hash * 397 ^ (sgi030_student_cd == null ? 0 : sgi030_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi030_year == null ? 0 : sgi030_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi030_smt == null ? 0 : sgi030_smt.GetHashCode()); 

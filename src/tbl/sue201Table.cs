@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue201tl).GetHashCode();
                 result = (result * 397) ^ (sue201_year == null ? 0 : sue201_year.GetHashCode());
                 result = (result * 397) ^ (sue201_smt == null ? 0 : sue201_smt.GetHashCode());
                 result = (result * 397) ^ (sue201_emp_id == null ? 0 : sue201_emp_id.GetHashCode());

@@ -101,7 +101,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue210tl).GetHashCode();
                 result = (result * 397) ^ (sue210_year == null ? 0 : sue210_year.GetHashCode());
                 result = (result * 397) ^ (sue210_month == null ? 0 : sue210_month.GetHashCode());
                 result = (result * 397) ^ (sue210_emp_id == null ? 0 : sue210_emp_id.GetHashCode());

@@ -61,7 +61,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue215tl).GetHashCode();
                 result = (result * 397) ^ (sue215_year == null ? 0 : sue215_year.GetHashCode());
                 result = (result * 397) ^ (sue215_smt == null ? 0 : sue215_smt.GetHashCode());
                 result = (result * 397) ^ (sue215_emp_id == null ? 0 : sue215_emp_id.GetHashCode());

@@ -27,7 +27,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue217tl).GetHashCode();
                 result = (result * 397) ^ (sue217_year == null ? 0 : sue217_year.GetHashCode());
                 result = (result * 397) ^ (sue217_smt == null ? 0 : sue217_smt.GetHashCode());
                 result = (result * 397) ^ (sue217_month == null ? 0 : sue217_month.GetHashCode());

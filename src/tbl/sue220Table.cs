@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue220tl).GetHashCode();
                 result = (result * 397) ^ (sue220_prof_gubun == null ? 0 : sue220_prof_gubun.GetHashCode());
                 result = (result * 397) ^ (sue220_small_div == null ? 0 : sue220_small_div.GetHashCode());
                 return result;

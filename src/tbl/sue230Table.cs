@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue230tl).GetHashCode();
                 result = (result * 397) ^ (sue230_year == null ? 0 : sue230_year.GetHashCode());
                 result = (result * 397) ^ (sue230_smt == null ? 0 : sue230_smt.GetHashCode());
                 result = (result * 397) ^ (sue230_emp_id == null ? 0 : sue230_emp_id.GetHashCode());

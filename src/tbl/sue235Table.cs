@@ -30,7 +30,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue235tl).GetHashCode();
                 result = (result * 397) ^ (sue235_year == null ? 0 : sue235_year.GetHashCode());
                 result = (result * 397) ^ (sue235_smt == null ? 0 : sue235_smt.GetHashCode());
                 result = (result * 397) ^ (sue235_emp_id == null ? 0 : sue235_emp_id.GetHashCode());

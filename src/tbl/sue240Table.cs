@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue240tl).GetHashCode();
                 result = (result * 397) ^ (sue240_year == null ? 0 : sue240_year.GetHashCode());
                 result = (result * 397) ^ (sue240_smt == null ? 0 : sue240_smt.GetHashCode());
                 result = (result * 397) ^ sue240_seq.GetHashCode();

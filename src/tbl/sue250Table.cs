@@ -27,7 +27,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue250tl).GetHashCode();
                 result = (result * 397) ^ (sue250_year == null ? 0 : sue250_year.GetHashCode());
                 result = (result * 397) ^ sue250_weekend.GetHashCode();
                 result = (result * 397) ^ sue250_month.GetHashCode();

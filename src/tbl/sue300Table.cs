@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
         public override int GetHashCode() {
             unchecked {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sue300tl).GetHashCode();
                 result = (result * 397) ^ (sue300_year == null ? 0 : sue300_year.GetHashCode());
                 result = (result * 397) ^ (sue300_smt == null ? 0 : sue300_smt.GetHashCode());
                 result = (result * 397) ^ (sue300_curi_num == null ? 0 : sue300_curi_num.GetHashCode());

@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 년도
+			int hash = typeof(sup998tl).GetHashCode();			/// 년도
 	hash = (hash * 397) ^ (sup998_year == null ? 0 : sup998_year.GetHashCode());
 			/// 대학코드
 	hash = (hash * 397) ^ (sup998_univ_nm == null ? 0 : sup998_univ_nm.GetHashCode());

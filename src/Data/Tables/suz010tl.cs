@@ -188,7 +188,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// ID구분
+			int hash = typeof(suz010tl).GetHashCode();			/// ID구분
 	hash = (hash * 397) ^ (suz010_id_div == null ? 0 : suz010_id_div.GetHashCode());
 			/// 번호1
 	hash = (hash * 397) ^ (suz010_id_num1 == null ? 0 : suz010_id_num1.GetHashCode());

@@ -69,7 +69,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 회원가입코드
+			int hash = typeof(suz050tl).GetHashCode();			/// 회원가입코드
 	hash = (hash * 397) ^ (suz050_uniq_cd == null ? 0 : suz050_uniq_cd.GetHashCode());
 			/// 성명
 	hash = (hash * 397) ^ (suz050_kor_nm == null ? 0 : suz050_kor_nm.GetHashCode());

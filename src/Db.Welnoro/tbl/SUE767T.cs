@@ -131,7 +131,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sue767tl).GetHashCode();
 			result = result * 397 ^  (sue767_year==null ? 0 : sue767_year.GetHashCode());
 			result = result * 397 ^  (sue767_smt==null ? 0 : sue767_smt.GetHashCode());
 			result = result * 397 ^  (sue767_emp_id==null ? 0 : sue767_emp_id.GetHashCode());

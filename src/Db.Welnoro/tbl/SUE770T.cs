@@ -121,7 +121,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sue770tl).GetHashCode();
 			result = result * 397 ^  (sue770_year==null ? 0 : sue770_year.GetHashCode());
 			result = result * 397 ^  (sue770_smt==null ? 0 : sue770_smt.GetHashCode());
 			result = result * 397 ^  (sue770_chasu==null ? 0 : sue770_chasu.GetHashCode());

@@ -54,7 +54,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sue771tl).GetHashCode();
 			result = result * 397 ^  (sue771_emp_id==null ? 0 : sue771_emp_id.GetHashCode());
 			result = result * 397 ^  (sue771_major_cd==null ? 0 : sue771_major_cd.GetHashCode());
 			return result;

@@ -119,7 +119,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sue790tl).GetHashCode();
 			result = result * 397 ^  (sue790_year==null ? 0 : sue790_year.GetHashCode());
 			result = result * 397 ^  (sue790_smt==null ? 0 : sue790_smt.GetHashCode());
 			result = result * 397 ^  (sue790_gbn==null ? 0 : sue790_gbn.GetHashCode());

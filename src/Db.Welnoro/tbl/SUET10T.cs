@@ -64,7 +64,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suet10tl).GetHashCode();
 			result = result * 397 ^  (suet10_curi_num==null ? 0 : suet10_curi_num.GetHashCode());
 			result = result * 397 ^  (suet10_course_cls==null ? 0 : suet10_course_cls.GetHashCode());
 			return result;

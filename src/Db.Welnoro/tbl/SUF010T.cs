@@ -191,7 +191,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf010tl).GetHashCode();
 			result = result * 397 ^  (suf010_ent_div==null ? 0 : suf010_ent_div.GetHashCode());
 			result = result * 397 ^  (suf010_ent_tp==null ? 0 : suf010_ent_tp.GetHashCode());
 			result = result * 397 ^  (suf010_freg_num1==null ? 0 : suf010_freg_num1.GetHashCode());

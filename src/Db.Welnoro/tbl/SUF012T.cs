@@ -49,7 +49,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf012tl).GetHashCode();
 			result = result * 397 ^  (suf012_ldiv==null ? 0 : suf012_ldiv.GetHashCode());
 			result = result * 397 ^  (suf012_sdiv==null ? 0 : suf012_sdiv.GetHashCode());
 			return result;

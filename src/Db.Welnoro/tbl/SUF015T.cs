@@ -80,7 +80,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf015tl).GetHashCode();
 			result = result * 397 ^  (suf015_div==null ? 0 : suf015_div.GetHashCode());
 			result = result * 397 ^  (suf015_year==null ? 0 : suf015_year.GetHashCode());
 			result = result * 397 ^ suf015_seq.GetHashCode();

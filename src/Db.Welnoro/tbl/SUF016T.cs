@@ -120,7 +120,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf016tl).GetHashCode();
 			result = result * 397 ^  (suf016_div==null ? 0 : suf016_div.GetHashCode());
 			result = result * 397 ^  (suf016_year==null ? 0 : suf016_year.GetHashCode());
 			result = result * 397 ^ suf016_seq.GetHashCode();

@@ -95,7 +95,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf020tl).GetHashCode();
 			result = result * 397 ^  (suf020_freg_num1==null ? 0 : suf020_freg_num1.GetHashCode());
 			result = result * 397 ^  (suf020_freg_num2==null ? 0 : suf020_freg_num2.GetHashCode());
 			result = result * 397 ^  (suf020_tp==null ? 0 : suf020_tp.GetHashCode());

@@ -111,7 +111,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf030tl).GetHashCode();
 			result = result * 397 ^  (suf030_freg_num1==null ? 0 : suf030_freg_num1.GetHashCode());
 			result = result * 397 ^  (suf030_freg_num2==null ? 0 : suf030_freg_num2.GetHashCode());
 			result = result * 397 ^ suf030_seq.GetHashCode();

@@ -183,7 +183,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf040tl).GetHashCode();
 			result = result * 397 ^  (suf040_freg_num1==null ? 0 : suf040_freg_num1.GetHashCode());
 			result = result * 397 ^  (suf040_freg_num2==null ? 0 : suf040_freg_num2.GetHashCode());
 			result = result * 397 ^  (suf040_div_cd==null ? 0 : suf040_div_cd.GetHashCode());

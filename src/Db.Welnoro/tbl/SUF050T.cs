@@ -133,7 +133,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// </summary>
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suf050tl).GetHashCode();
 			result = result * 397 ^  (suf050_year==null ? 0 : suf050_year.GetHashCode());
 			result = result * 397 ^  (suf050_smt==null ? 0 : suf050_smt.GetHashCode());
 			result = result * 397 ^  (suf050_div==null ? 0 : suf050_div.GetHashCode());

@@ -528,7 +528,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz100tl).GetHashCode();
                 result = (result * 397) ^ (suz100_uniq_cd == null ? 0 : this.suz100_uniq_cd.GetHashCode());
                 result = (result * 397) ^ (suz100_kor_nm == null ? 0 : this.suz100_kor_nm.GetHashCode());
 				return result;

@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz106tl).GetHashCode();
                 result = (result * 397) ^ (suz106_uniq_cd == null ? 0 : this.suz106_uniq_cd.GetHashCode());
                 result = (result * 397) ^ (suz106_dept_cd == null ? 0 : this.suz106_dept_cd.GetHashCode());
 				return result;

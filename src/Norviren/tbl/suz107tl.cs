@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz107tl).GetHashCode();
                 result = (result * 397) ^ (suz107_uniq_id == null ? 0 : this.suz107_uniq_id.GetHashCode());
                 result = (result * 397) ^ (suz107_cd == null ? 0 : this.suz107_cd.GetHashCode());
                 result = (result * 397) ^ (this.suz107_chg_dt.GetHashCode());

@@ -95,7 +95,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz110tl).GetHashCode();
                 result = (result * 397) ^ (suz110_id_div == null ? 0 : this.suz110_id_div.GetHashCode());
                 result = (result * 397) ^ (suz110_grt_year == null ? 0 : this.suz110_grt_year.GetHashCode());
                 result = (result * 397) ^ (suz110_college_cd == null ? 0 : this.suz110_college_cd.GetHashCode());

@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz150tl).GetHashCode();
                 result = (result * 397) ^ (suz150_uniq_cd == null ? 0 : this.suz150_uniq_cd.GetHashCode());
                 result = (result * 397) ^ (suz150_grad_div == null ? 0 : this.suz150_grad_div.GetHashCode());
 				return result;

@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz190tl).GetHashCode();
                 result = (result * 397) ^ (suz190_user_id == null ? 0 : this.suz190_user_id.GetHashCode());
                 result = (result * 397) ^ (suz190_ip_address == null ? 0 : this.suz190_ip_address.GetHashCode());
                 result = (result * 397) ^ (suz190_mac_address == null ? 0 : this.suz190_mac_address.GetHashCode());

@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz200tl).GetHashCode();
                 result = (result * 397) ^ (suz200_user_id == null ? 0 : this.suz200_user_id.GetHashCode());
                 result = (result * 397) ^ (suz200_menu_div == null ? 0 : this.suz200_menu_div.GetHashCode());
                 result = (result * 397) ^ (suz200_pgm_id == null ? 0 : this.suz200_pgm_id.GetHashCode());

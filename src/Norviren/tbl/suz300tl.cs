@@ -183,7 +183,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(suz300tl).GetHashCode();
                 result = (result * 397) ^ (suz300_student_cd == null ? 0 : this.suz300_student_cd.GetHashCode());
                 result = (result * 397) ^ (this.suz300_ent_dt.GetHashCode());
                 result = (result * 397) ^ (this.suz300_seq.GetHashCode());

@@ -79,7 +79,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(wps011tl).GetHashCode();
                 result = (result * 397) ^ (wps011_year == null ? 0 : this.wps011_year.GetHashCode());
                 result = (result * 397) ^ (wps011_smt == null ? 0 : this.wps011_smt.GetHashCode());
                 result = (result * 397) ^ (wps011_seat_num == null ? 0 : this.wps011_seat_num.GetHashCode());

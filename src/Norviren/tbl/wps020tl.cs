@@ -161,7 +161,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(wps020tl).GetHashCode();
                 result = (result * 397) ^ (wps020_year == null ? 0 : this.wps020_year.GetHashCode());
                 result = (result * 397) ^ (wps020_smt == null ? 0 : this.wps020_smt.GetHashCode());
                 result = (result * 397) ^ (wps020_id1 == null ? 0 : this.wps020_id1.GetHashCode());

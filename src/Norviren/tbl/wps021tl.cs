@@ -103,7 +103,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(wps021tl).GetHashCode();
                 result = (result * 397) ^ (wps021_year == null ? 0 : this.wps021_year.GetHashCode());
                 result = (result * 397) ^ (wps021_smt == null ? 0 : this.wps021_smt.GetHashCode());
                 result = (result * 397) ^ (wps021_id1 == null ? 0 : this.wps021_id1.GetHashCode());

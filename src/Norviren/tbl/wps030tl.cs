@@ -71,7 +71,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-                var result = GetType().GetHashCode();
+                var result = typeof(wps030tl).GetHashCode();
                 result = (result * 397) ^ (wps030_year == null ? 0 : this.wps030_year.GetHashCode());
                 result = (result * 397) ^ (wps030_smt == null ? 0 : this.wps030_smt.GetHashCode());
                 result = (result * 397) ^ (wps030_id1 == null ? 0 : this.wps030_id1.GetHashCode());

@@ -126,7 +126,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup040tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup040_year == null ? 0 : this.sup040_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ this.sup040_seq.GetHashCode();

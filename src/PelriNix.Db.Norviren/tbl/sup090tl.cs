@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup090tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup090_pract_cd == null ? 0 : this.sup090_pract_cd.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup090_sex == null ? 0 : this.sup090_sex.GetHashCode());

@@ -154,7 +154,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup110tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup110_year == null ? 0 : this.sup110_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup110_smt == null ? 0 : this.sup110_smt.GetHashCode());

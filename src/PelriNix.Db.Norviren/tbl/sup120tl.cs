@@ -74,7 +74,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup120tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup120_year == null ? 0 : this.sup120_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ this.sup120_point.GetHashCode();

@@ -112,7 +112,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup121tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup121_year == null ? 0 : this.sup121_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup121_div == null ? 0 : this.sup121_div.GetHashCode());

@@ -175,7 +175,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup130tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup130_year == null ? 0 : this.sup130_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup130_smt == null ? 0 : this.sup130_smt.GetHashCode());

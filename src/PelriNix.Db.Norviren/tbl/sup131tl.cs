@@ -119,7 +119,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup131tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup131_year == null ? 0 : this.sup131_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup131_smt == null ? 0 : this.sup131_smt.GetHashCode());

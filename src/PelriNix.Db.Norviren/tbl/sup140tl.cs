@@ -140,7 +140,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup140tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup140_year == null ? 0 : this.sup140_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup140_smt == null ? 0 : this.sup140_smt.GetHashCode());

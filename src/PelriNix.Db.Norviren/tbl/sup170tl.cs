@@ -91,7 +91,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup170tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup170_bld == null ? 0 : this.sup170_bld.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup170_room == null ? 0 : this.sup170_room.GetHashCode());

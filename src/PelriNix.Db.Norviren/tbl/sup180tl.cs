@@ -474,7 +474,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup180tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup180_year == null ? 0 : this.sup180_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup180_smt == null ? 0 : this.sup180_smt.GetHashCode());

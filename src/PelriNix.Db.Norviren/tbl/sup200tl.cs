@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup200tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup200_year == null ? 0 : this.sup200_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup200_smt == null ? 0 : this.sup200_smt.GetHashCode());

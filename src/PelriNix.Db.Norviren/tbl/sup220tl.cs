@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup220tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup220_year == null ? 0 : this.sup220_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup220_smt == null ? 0 : this.sup220_smt.GetHashCode());

@@ -91,7 +91,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup230tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup230_year == null ? 0 : this.sup230_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup230_smt == null ? 0 : this.sup230_smt.GetHashCode());

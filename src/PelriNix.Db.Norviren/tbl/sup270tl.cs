@@ -133,7 +133,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <returns>타입의 Hashcode를 리턴</returns>
 		public override int GetHashCode()
 		{
-			int hashCode = this.GetType().GetHashCode();
+			int hashCode = typeof(sup270tl).GetHashCode();
 
             hashCode = (hashCode * 397) ^ (this.sup270_year == null ? 0 : this.sup270_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (this.sup270_smt == null ? 0 : this.sup270_smt.GetHashCode());

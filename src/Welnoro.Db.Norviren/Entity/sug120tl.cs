@@ -129,7 +129,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug120tl).GetHashCode();
 				result = (result * 397) ^ (this.sug120_year == null ? 0 : this.sug120_year.GetHashCode());
 				result = (result * 397) ^ (this.sug120_smt == null ? 0 : this.sug120_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug120_student_cd == null ? 0 : this.sug120_student_cd.GetHashCode());

@@ -113,7 +113,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug130tl).GetHashCode();
 				result = (result * 397) ^ (this.sug130_year == null ? 0 : this.sug130_year.GetHashCode());
 				result = (result * 397) ^ (this.sug130_smt == null ? 0 : this.sug130_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug130_student_cd == null ? 0 : this.sug130_student_cd.GetHashCode());

@@ -56,7 +56,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug140tl).GetHashCode();
 				result = (result * 397) ^ (this.sug140_year == null ? 0 : this.sug140_year.GetHashCode());
 				result = (result * 397) ^ (this.sug140_dept_cd == null ? 0 : this.sug140_dept_cd.GetHashCode());
 				result = (result * 397) ^ (this.sug140_student_year == null ? 0 : this.sug140_student_year.GetHashCode());

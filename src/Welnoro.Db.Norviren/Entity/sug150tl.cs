@@ -70,7 +70,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug150tl).GetHashCode();
 				result = (result * 397) ^ (this.sug150_year == null ? 0 : this.sug150_year.GetHashCode());
 				result = (result * 397) ^ (this.sug150_smt == null ? 0 : this.sug150_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug150_student_cd == null ? 0 : this.sug150_student_cd.GetHashCode());

@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug160tl).GetHashCode();
 				result = (result * 397) ^ (this.sug160_year == null ? 0 : this.sug160_year.GetHashCode());
 				result = (result * 397) ^ (this.sug160_smt == null ? 0 : this.sug160_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug160_curi_num == null ? 0 : this.sug160_curi_num.GetHashCode());

@@ -112,7 +112,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug170tl).GetHashCode();
 				result = (result * 397) ^ (this.sug170_year == null ? 0 : this.sug170_year.GetHashCode());
 				result = (result * 397) ^ (this.sug170_smt == null ? 0 : this.sug170_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug170_dept_cd == null ? 0 : this.sug170_dept_cd.GetHashCode());

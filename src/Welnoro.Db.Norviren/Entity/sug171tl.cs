@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug171tl).GetHashCode();
 				result = (result * 397) ^ (this.sug171_year == null ? 0 : this.sug171_year.GetHashCode());
 				result = (result * 397) ^ (this.sug171_smt == null ? 0 : this.sug171_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug171_curi_num == null ? 0 : this.sug171_curi_num.GetHashCode());

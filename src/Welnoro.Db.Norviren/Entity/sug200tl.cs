@@ -83,7 +83,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug200tl).GetHashCode();
 				result = (result * 397) ^ (this.sug200_year == null ? 0 : this.sug200_year.GetHashCode());
 				result = (result * 397) ^ (this.sug200_smt == null ? 0 : this.sug200_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug200_div == null ? 0 : this.sug200_div.GetHashCode());

@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug220tl).GetHashCode();
 				result = (result * 397) ^ (this.sug220_year == null ? 0 : this.sug220_year.GetHashCode());
 				result = (result * 397) ^ (this.sug220_smt == null ? 0 : this.sug220_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug220_div == null ? 0 : this.sug220_div.GetHashCode());

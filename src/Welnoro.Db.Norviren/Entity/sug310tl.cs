@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug310tl).GetHashCode();
 				result = (result * 397) ^ (this.sug310_serial_num == null ? 0 : this.sug310_serial_num.GetHashCode());
 				result = (result * 397) ^ (this.sug310_old_dept_cd == null ? 0 : this.sug310_old_dept_cd.GetHashCode());
 				result = (result * 397) ^ this.sug310_apply_year.GetHashCode();

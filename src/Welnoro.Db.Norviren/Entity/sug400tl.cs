@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug400tl).GetHashCode();
 				result = (result * 397) ^ (this.sug400_year == null ? 0 : this.sug400_year.GetHashCode());
 				result = (result * 397) ^ (this.sug400_smt == null ? 0 : this.sug400_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug400_student_cd == null ? 0 : this.sug400_student_cd.GetHashCode());

@@ -88,7 +88,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug410tl).GetHashCode();
 				result = (result * 397) ^ (this.sug410_year == null ? 0 : this.sug410_year.GetHashCode());
 				result = (result * 397) ^ (this.sug410_smt == null ? 0 : this.sug410_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug410_student_cd == null ? 0 : this.sug410_student_cd.GetHashCode());

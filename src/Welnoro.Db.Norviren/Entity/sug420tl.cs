@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			unchecked
 			{
-				var result = GetType().GetHashCode();
+				var result = typeof(sug420tl).GetHashCode();
 				result = (result * 397) ^ (this.sug420_year == null ? 0 : this.sug420_year.GetHashCode());
 				result = (result * 397) ^ (this.sug420_smt == null ? 0 : this.sug420_smt.GetHashCode());
 				result = (result * 397) ^ (this.sug420_dpt_cd == null ? 0 : this.sug420_dpt_cd.GetHashCode());

@@ -166,7 +166,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(sug430tl).GetHashCode ();
 			hash = (hash * 397) ^ (sug430_year == null ? 0: sug430_year.GetHashCode());
 			hash = (hash * 397) ^ (sug430_smt == null ? 0: sug430_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug430_student_cd == null ? 0: sug430_student_cd.GetHashCode());

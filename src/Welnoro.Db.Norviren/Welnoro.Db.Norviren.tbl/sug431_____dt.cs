@@ -93,7 +93,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sug431tl).GetHashCode();
 			hash = (hash * 397) ^ (sug431_year == null ? 0 : sug431_year.GetHashCode());
 			hash = (hash * 397) ^ (sug431_smt == null ? 0 : sug431_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug431_student_cd == null ? 0 : sug431_student_cd.GetHashCode());

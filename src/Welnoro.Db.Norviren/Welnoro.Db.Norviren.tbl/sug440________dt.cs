@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(sug440tl).GetHashCode ();
 			hash = (hash * 397) ^ (sug440_bank_cd == null ? 0: sug440_bank_cd.GetHashCode());
 			hash = (hash * 397) ^ (sug440_bank_num == null ? 0: sug440_bank_num.GetHashCode());
 			return hash;

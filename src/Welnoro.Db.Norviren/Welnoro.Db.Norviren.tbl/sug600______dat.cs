@@ -579,7 +579,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(sug600tl).GetHashCode ();
 			hash = (hash * 397) ^ (sug600_student_cd == null ? 0: sug600_student_cd.GetHashCode());
 			hash = (hash * 397) ^ (sug600_year == null ? 0: sug600_year.GetHashCode());
 			hash = (hash * 397) ^ (sug600_smt == null ? 0: sug600_smt.GetHashCode());

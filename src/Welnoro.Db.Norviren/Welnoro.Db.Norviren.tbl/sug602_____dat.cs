@@ -473,7 +473,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(sug602tl).GetHashCode ();
 			hash = (hash * 397) ^ (sug010_year == null ? 0: sug010_year.GetHashCode());
 			hash = (hash * 397) ^ (sug010_smt == null ? 0: sug010_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug010_student_cd == null ? 0: sug010_student_cd.GetHashCode());

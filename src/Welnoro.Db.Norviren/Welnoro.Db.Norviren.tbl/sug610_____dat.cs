@@ -175,7 +175,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(sug610tl).GetHashCode ();
 			hash = (hash * 397) ^ (sug610_year == null ? 0: sug610_year.GetHashCode());
 			hash = (hash * 397) ^ (sug610_smt == null ? 0: sug610_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug610_chasu == null ? 0: sug610_chasu.GetHashCode());

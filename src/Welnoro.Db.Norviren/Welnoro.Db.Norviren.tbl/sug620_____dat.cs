@@ -400,7 +400,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sug620tl).GetHashCode();
 			hash = (hash * 397) ^ (sug620_year == null ? 0 : sug620_year.GetHashCode());
 			hash = (hash * 397) ^ (sug620_smt == null ? 0 : sug620_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug620_chasu == null ? 0 : sug620_chasu.GetHashCode());

@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(suh001tl).GetHashCode ();
 			hash = (hash * 397) ^ (suh001_div == null ? 0: suh001_div.GetHashCode());
 			hash = (hash * 397) ^ suh001_seq.GetHashCode();
 			return hash;

@@ -112,7 +112,7 @@ namespace Welnoro.Db.Norviren.tbl
 	
 		public override int GetHashCode ()
 		{
-			var hash = GetType().GetHashCode ();
+			var hash = typeof(suh011tl).GetHashCode ();
 			hash = (hash * 397) ^ (suh011_year == null ? 0: suh011_year.GetHashCode());
 			hash = (hash * 397) ^ (suh011_div == null ? 0: suh011_div.GetHashCode());
 			hash = (hash * 397) ^ (suh011_college_cd == null ? 0: suh011_college_cd.GetHashCode());

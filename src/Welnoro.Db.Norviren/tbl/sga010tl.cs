@@ -124,7 +124,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga010tl).GetHashCode();
         result = (result * 397) ^ (sga010_year== null ? 0 : sga010_year.GetHashCode());
         result = (result * 397) ^ (sga010_smt== null ? 0 : sga010_smt.GetHashCode());
         result = (result * 397) ^ (sga010_seat_num== null ? 0 : sga010_seat_num.GetHashCode());

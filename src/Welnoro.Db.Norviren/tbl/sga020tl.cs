@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga020tl).GetHashCode();
         result = (result * 397) ^ (sga020_year== null ? 0 : sga020_year.GetHashCode());
         result = (result * 397) ^ (sga020_smt== null ? 0 : sga020_smt.GetHashCode());
         result = (result * 397) ^ (sga020_grad_div== null ? 0 : sga020_grad_div.GetHashCode());

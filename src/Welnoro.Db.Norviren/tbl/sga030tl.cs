@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga030tl).GetHashCode();
         result = (result * 397) ^ (sga030_year== null ? 0 : sga030_year.GetHashCode());
         result = (result * 397) ^ (sga030_smt== null ? 0 : sga030_smt.GetHashCode());
         result = (result * 397) ^ (sga030_grad_div== null ? 0 : sga030_grad_div.GetHashCode());

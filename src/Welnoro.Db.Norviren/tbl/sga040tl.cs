@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga040tl).GetHashCode();
         result = (result * 397) ^ (sga040_year== null ? 0 : sga040_year.GetHashCode());
         result = (result * 397) ^ (sga040_smt== null ? 0 : sga040_smt.GetHashCode());
         result = (result * 397) ^ (sga040_seat_num== null ? 0 : sga040_seat_num.GetHashCode());

@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga041tl).GetHashCode();
         result = (result * 397) ^ (sga041_year== null ? 0 : sga041_year.GetHashCode());
         result = (result * 397) ^ (sga041_smt== null ? 0 : sga041_smt.GetHashCode());
         result = (result * 397) ^ (sga041_seat_num== null ? 0 : sga041_seat_num.GetHashCode());

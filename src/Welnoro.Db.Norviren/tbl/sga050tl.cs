@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga050tl).GetHashCode();
         result = (result * 397) ^ (sga050_year== null ? 0 : sga050_year.GetHashCode());
         result = (result * 397) ^ (sga050_smt== null ? 0 : sga050_smt.GetHashCode());
         result = (result * 397) ^ (sga050_seat_num== null ? 0 : sga050_seat_num.GetHashCode());

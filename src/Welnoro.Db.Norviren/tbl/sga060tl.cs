@@ -25,7 +25,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga060tl).GetHashCode();
         result = (result * 397) ^ (sga060_year== null ? 0 : sga060_year.GetHashCode());
         result = (result * 397) ^ (sga060_smt== null ? 0 : sga060_smt.GetHashCode());
         result = (result * 397) ^ (sga060_seat_num== null ? 0 : sga060_seat_num.GetHashCode());

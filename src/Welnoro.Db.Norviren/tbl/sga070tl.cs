@@ -41,7 +41,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga070tl).GetHashCode();
         result = (result * 397) ^ (sga070_year== null ? 0 : sga070_year.GetHashCode());
         result = (result * 397) ^ (sga070_smt== null ? 0 : sga070_smt.GetHashCode());
         result = (result * 397) ^ (sga070_grad_div== null ? 0 : sga070_grad_div.GetHashCode());

@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sga300tl).GetHashCode();
         result = (result * 397) ^ (sga300_year== null ? 0 : sga300_year.GetHashCode());
         result = (result * 397) ^ (sga300_smt== null ? 0 : sga300_smt.GetHashCode());
         result = (result * 397) ^ (sga300_grad_div== null ? 0 : sga300_grad_div.GetHashCode());

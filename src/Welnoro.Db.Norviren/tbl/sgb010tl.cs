@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sgb010tl).GetHashCode();
         result = (result * 397) ^ (sgb010_scholar_div== null ? 0 : sgb010_scholar_div.GetHashCode());
         result = (result * 397) ^ (sgb010_scholar_cd== null ? 0 : sgb010_scholar_cd.GetHashCode());
         result = (result * 397) ^ (sgb010_grad_div== null ? 0 : sgb010_grad_div.GetHashCode());

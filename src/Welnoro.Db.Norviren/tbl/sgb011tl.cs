@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl
     {
       unchecked 
       {
-        int result = GetType().GetHashCode();
+        int result = typeof(sgb011tl).GetHashCode();
         result = (result * 397) ^ (sgb011_grad_div== null ? 0 : sgb011_grad_div.GetHashCode());
         result = (result * 397) ^ (sgb011_scholar_div== null ? 0 : sgb011_scholar_div.GetHashCode());
         result = (result * 397) ^ (sgb011_scholar_cd== null ? 0 : sgb011_scholar_cd.GetHashCode());

@@ -75,7 +75,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgh200tl).GetHashCode();
 			hash = hash * 397 ^ (sgh200_year == null ? 0 : sgh200_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgh200_smt == null ? 0 : sgh200_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgh200_grad_div == null ? 0 : sgh200_grad_div.GetHashCode()); 

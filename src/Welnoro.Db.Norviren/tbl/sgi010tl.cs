@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi010tl).GetHashCode();
 			hash = hash * 397 ^ (sgi010_student_cd == null ? 0 : sgi010_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi010_year == null ? 0 : sgi010_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi010_smt == null ? 0 : sgi010_smt.GetHashCode()); 

@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi020tl).GetHashCode();
 			hash = hash * 397 ^ (sgi020_year == null ? 0 : sgi020_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi020_smt == null ? 0 : sgi020_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgi020_grad_div == null ? 0 : sgi020_grad_div.GetHashCode()); 

@@ -78,7 +78,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi040tl).GetHashCode();
 			hash = hash * 397 ^ (sgi040_year == null ? 0 : sgi040_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi040_smt == null ? 0 : sgi040_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgi040_student_cd == null ? 0 : sgi040_student_cd.GetHashCode()); 

@@ -69,7 +69,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi050tl).GetHashCode();
 			hash = hash * 397 ^ (sgi050_student_cd == null ? 0 : sgi050_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi050_year == null ? 0 : sgi050_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi050_smt == null ? 0 : sgi050_smt.GetHashCode()); 

@@ -178,7 +178,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi060tl).GetHashCode();
 			hash = hash * 397 ^ (sgi060_student_cd == null ? 0 : sgi060_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi060_year == null ? 0 : sgi060_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi060_smt == null ? 0 : sgi060_smt.GetHashCode()); 

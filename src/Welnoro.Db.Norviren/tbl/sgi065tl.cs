@@ -117,7 +117,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi065tl).GetHashCode();
 			hash = hash * 397 ^ (sgi065_id1 == null ? 0 : sgi065_id1.GetHashCode()); 
 			hash = hash * 397 ^ (sgi065_id2 == null ? 0 : sgi065_id2.GetHashCode()); 
 		    return hash;

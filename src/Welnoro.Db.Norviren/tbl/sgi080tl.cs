@@ -105,7 +105,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi080tl).GetHashCode();
 			hash = hash * 397 ^ (sgi080_student_cd == null ? 0 : sgi080_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi080_grad_year == null ? 0 : sgi080_grad_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi080_grad_smt == null ? 0 : sgi080_grad_smt.GetHashCode()); 

@@ -85,7 +85,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi090tl).GetHashCode();
 			hash = hash * 397 ^ (sgi090_student_cd == null ? 0 : sgi090_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi090_year == null ? 0 : sgi090_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi090_smt == null ? 0 : sgi090_smt.GetHashCode()); 

@@ -101,7 +101,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi100tl).GetHashCode();
 			hash = hash * 397 ^ (sgi100_grad_year == null ? 0 : sgi100_grad_year.GetHashCode()); 
 			hash = hash * 397 ^ (sgi100_grad_smt == null ? 0 : sgi100_grad_smt.GetHashCode()); 
 			hash = hash * 397 ^ (sgi100_grad_div == null ? 0 : sgi100_grad_div.GetHashCode()); 

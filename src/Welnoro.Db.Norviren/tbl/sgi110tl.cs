@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi110tl).GetHashCode();
 			hash = hash * 397 ^ (sgi110_gubun == null ? 0 : sgi110_gubun.GetHashCode()); 
 			hash = hash * 397 ^ (sgi110_seq == null ? 0 : sgi110_seq.GetHashCode()); 
 		    return hash;

@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sgi130tl).GetHashCode();
 			hash = hash * 397 ^ (sgi130_student_cd == null ? 0 : sgi130_student_cd.GetHashCode()); 
 			hash = hash * 397 ^ (sgi130_pass_chasu == null ? 0 : sgi130_pass_chasu.GetHashCode()); 
 		    return hash;

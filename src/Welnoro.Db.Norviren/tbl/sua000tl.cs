@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		/// </summary>
 		/// <returns>해시값.</returns>
         public override int GetHashCode() {
-		    var hash = GetType().GetHashCode();
+		    var hash = typeof(sua000tl).GetHashCode();
 			hash = hash * 397 ^ (sua000_temp1 == null ? 0 : sua000_temp1.GetHashCode()); 
 			hash = hash * 397 ^ (sua000_temp2 == null ? 0 : sua000_temp2.GetHashCode()); 
 		    return hash;

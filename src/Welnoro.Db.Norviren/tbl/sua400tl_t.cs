@@ -45,7 +45,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua400_year == null ? 0 : sua400_year.GetHashCode() );
+			int hash = typeof(sua400tl).GetHashCode();			hash=hash * 397 ^  ( sua400_year == null ? 0 : sua400_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua400_select_div == null ? 0 : sua400_select_div.GetHashCode() );
 			hash=hash * 397 ^  ( sua400_select_tp == null ? 0 : sua400_select_tp.GetHashCode() );
 			hash=hash * 397 ^  ( sua400_seat_num == null ? 0 : sua400_seat_num.GetHashCode() );
@@ -78,7 +78,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua410_year == null ? 0 : sua410_year.GetHashCode() );
+			int hash = typeof(sua410tl).GetHashCode();			hash=hash * 397 ^  ( sua410_year == null ? 0 : sua410_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua410_select_div == null ? 0 : sua410_select_div.GetHashCode() );
 			hash=hash * 397 ^  ( sua410_select_tp == null ? 0 : sua410_select_tp.GetHashCode() );
 			hash=hash * 397 ^  ( sua410_seat_num == null ? 0 : sua410_seat_num.GetHashCode() );
@@ -115,7 +115,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua420_year == null ? 0 : sua420_year.GetHashCode() );
+			int hash = typeof(sua420tl).GetHashCode();			hash=hash * 397 ^  ( sua420_year == null ? 0 : sua420_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua420_school_ncd == null ? 0 : sua420_school_ncd.GetHashCode() );
 			return hash;
 		}
@@ -150,7 +150,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua425_year == null ? 0 : sua425_year.GetHashCode() );
+			int hash = typeof(sua425tl).GetHashCode();			hash=hash * 397 ^  ( sua425_year == null ? 0 : sua425_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua425_school_ncd == null ? 0 : sua425_school_ncd.GetHashCode() );
 			return hash;
 		}
@@ -180,7 +180,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua430_year == null ? 0 : sua430_year.GetHashCode() );
+			int hash = typeof(sua430tl).GetHashCode();			hash=hash * 397 ^  ( sua430_year == null ? 0 : sua430_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua430_subject_cd == null ? 0 : sua430_subject_cd.GetHashCode() );
 			return hash;
 		}
@@ -213,7 +213,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua440_year == null ? 0 : sua440_year.GetHashCode() );
+			int hash = typeof(sua440tl).GetHashCode();			hash=hash * 397 ^  ( sua440_year == null ? 0 : sua440_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua440_school_num == null ? 0 : sua440_school_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua440_school_nm == null ? 0 : sua440_school_nm.GetHashCode() );
 			hash=hash * 397 ^  ( sua440_kor_nm == null ? 0 : sua440_kor_nm.GetHashCode() );
@@ -254,7 +254,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua460_name == null ? 0 : sua460_name.GetHashCode() );
+			int hash = typeof(sua460tl).GetHashCode();			hash=hash * 397 ^  ( sua460_name == null ? 0 : sua460_name.GetHashCode() );
 			hash=hash * 397 ^  ( sua460_id_num1 == null ? 0 : sua460_id_num1.GetHashCode() );
 			hash=hash * 397 ^  ( sua460_id_num2 == null ? 0 : sua460_id_num2.GetHashCode() );
 			return hash;
@@ -290,7 +290,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua470_year == null ? 0 : sua470_year.GetHashCode() );
+			int hash = typeof(sua470tl).GetHashCode();			hash=hash * 397 ^  ( sua470_year == null ? 0 : sua470_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua470_print_gbn == null ? 0 : sua470_print_gbn.GetHashCode() );
 			hash=hash * 397 ^  ( sua470_select_div == null ? 0 : sua470_select_div.GetHashCode() );
 			hash=hash * 397 ^  ( sua470_select_tp == null ? 0 : sua470_select_tp.GetHashCode() );
@@ -329,7 +329,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua480_year == null ? 0 : sua480_year.GetHashCode() );
+			int hash = typeof(sua480tl).GetHashCode();			hash=hash * 397 ^  ( sua480_year == null ? 0 : sua480_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua480_code_gbn == null ? 0 : sua480_code_gbn.GetHashCode() );
 			hash=hash * 397 ^  ( sua480_desc_01 == null ? 0 : sua480_desc_01.GetHashCode() );
 			hash=hash * 397 ^  ( sua480_desc_02 == null ? 0 : sua480_desc_02.GetHashCode() );
@@ -372,7 +372,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua490_year == null ? 0 : sua490_year.GetHashCode() );
+			int hash = typeof(sua490tl).GetHashCode();			hash=hash * 397 ^  ( sua490_year == null ? 0 : sua490_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua490_select_tp == null ? 0 : sua490_select_tp.GetHashCode() );
 			hash=hash * 397 ^  ( sua490_seat_num == null ? 0 : sua490_seat_num.GetHashCode() );
 			return hash;
@@ -403,7 +403,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua491_year == null ? 0 : sua491_year.GetHashCode() );
+			int hash = typeof(sua491tl).GetHashCode();			hash=hash * 397 ^  ( sua491_year == null ? 0 : sua491_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua491_frgn_div == null ? 0 : sua491_frgn_div.GetHashCode() );
 			return hash;
 		}
@@ -438,7 +438,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua499_year == null ? 0 : sua499_year.GetHashCode() );
+			int hash = typeof(sua499tl).GetHashCode();			hash=hash * 397 ^  ( sua499_year == null ? 0 : sua499_year.GetHashCode() );
 			hash=hash * 397 ^ sua499_seq.GetHashCode() ;
 			return hash;
 		}
@@ -468,7 +468,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua620_year == null ? 0 : sua620_year.GetHashCode() );
+			int hash = typeof(sua620tl).GetHashCode();			hash=hash * 397 ^  ( sua620_year == null ? 0 : sua620_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua620_hsb_gbn == null ? 0 : sua620_hsb_gbn.GetHashCode() );
 			hash=hash * 397 ^  ( sua620_hsb_cd == null ? 0 : sua620_hsb_cd.GetHashCode() );
 			hash=hash * 397 ^  ( sua620_hsb_nm == null ? 0 : sua620_hsb_nm.GetHashCode() );
@@ -517,7 +517,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua640_year == null ? 0 : sua640_year.GetHashCode() );
+			int hash = typeof(sua640tl).GetHashCode();			hash=hash * 397 ^  ( sua640_year == null ? 0 : sua640_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua640_seat_num == null ? 0 : sua640_seat_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua640_school_num == null ? 0 : sua640_school_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua640_day_night == null ? 0 : sua640_day_night.GetHashCode() );
@@ -565,7 +565,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua641_year == null ? 0 : sua641_year.GetHashCode() );
+			int hash = typeof(sua641tl).GetHashCode();			hash=hash * 397 ^  ( sua641_year == null ? 0 : sua641_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua641_seat_num == null ? 0 : sua641_seat_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua641_student_year == null ? 0 : sua641_student_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua641_course_cd == null ? 0 : sua641_course_cd.GetHashCode() );
@@ -604,7 +604,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua642_year == null ? 0 : sua642_year.GetHashCode() );
+			int hash = typeof(sua642tl).GetHashCode();			hash=hash * 397 ^  ( sua642_year == null ? 0 : sua642_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua642_seat_num == null ? 0 : sua642_seat_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua642_student_year == null ? 0 : sua642_student_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua642_smt == null ? 0 : sua642_smt.GetHashCode() );
@@ -643,7 +643,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua643_year == null ? 0 : sua643_year.GetHashCode() );
+			int hash = typeof(sua643tl).GetHashCode();			hash=hash * 397 ^  ( sua643_year == null ? 0 : sua643_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua643_seat_num == null ? 0 : sua643_seat_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua643_student_year == null ? 0 : sua643_student_year.GetHashCode() );
 			return hash;
@@ -676,7 +676,7 @@ namespace Welnoro.Db.Norviren.tbl {
 		}
 
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();			hash=hash * 397 ^  ( sua644_year == null ? 0 : sua644_year.GetHashCode() );
+			int hash = typeof(sua644tl).GetHashCode();			hash=hash * 397 ^  ( sua644_year == null ? 0 : sua644_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua644_seat_num == null ? 0 : sua644_seat_num.GetHashCode() );
 			hash=hash * 397 ^  ( sua644_student_year == null ? 0 : sua644_student_year.GetHashCode() );
 			hash=hash * 397 ^  ( sua644_div == null ? 0 : sua644_div.GetHashCode() );

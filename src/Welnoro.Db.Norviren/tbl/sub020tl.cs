@@ -41,7 +41,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub020tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub020_scholar_div        ==        null        ?        0        :        this.sub020_scholar_div.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub020_scholar_cd        ==        null        ?        0        :        this.sub020_scholar_cd.GetHashCode());
                 return        result;

@@ -61,7 +61,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub030tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub030_year        ==        null        ?        0        :        this.sub030_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub030_smt        ==        null        ?        0        :        this.sub030_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub030_student_cd        ==        null        ?        0        :        this.sub030_student_cd.GetHashCode());

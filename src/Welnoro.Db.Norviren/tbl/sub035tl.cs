@@ -32,7 +32,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub035tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub035_year        ==        null        ?        0        :        this.sub035_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub035_smt        ==        null        ?        0        :        this.sub035_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub035_student_cd        ==        null        ?        0        :        this.sub035_student_cd.GetHashCode());

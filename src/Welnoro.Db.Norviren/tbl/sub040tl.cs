@@ -36,7 +36,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub040tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub040_student_cd        ==        null        ?        0        :        this.sub040_student_cd.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub040_scholar_div        ==        null        ?        0        :        this.sub040_scholar_div.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub040_scholar_cd        ==        null        ?        0        :        this.sub040_scholar_cd.GetHashCode());

@@ -38,7 +38,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub041tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub041_student_cd        ==        null        ?        0        :        this.sub041_student_cd.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub041_scholar_div        ==        null        ?        0        :        this.sub041_scholar_div.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub041_scholar_cd        ==        null        ?        0        :        this.sub041_scholar_cd.GetHashCode());

@@ -28,7 +28,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub050tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub050_scholar_div        ==        null        ?        0        :        this.sub050_scholar_div.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub050_scholar_cd        ==        null        ?        0        :        this.sub050_scholar_cd.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub050_div        ==        null        ?        0        :        this.sub050_div.GetHashCode());

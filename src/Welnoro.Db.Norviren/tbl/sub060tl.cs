@@ -35,7 +35,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub060tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub060_year        ==        null        ?        0        :        this.sub060_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub060_div        ==        null        ?        0        :        this.sub060_div.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub060_report_tp        ==        null        ?        0        :        this.sub060_report_tp.GetHashCode());

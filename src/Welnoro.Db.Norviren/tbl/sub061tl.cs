@@ -36,7 +36,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub061tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub061_year        ==        null        ?        0        :        this.sub061_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub061_smt        ==        null        ?        0        :        this.sub061_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub061_div        ==        null        ?        0        :        this.sub061_div.GetHashCode());

@@ -26,7 +26,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub062tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub062_year        ==        null        ?        0        :        this.sub062_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub062_smt        ==        null        ?        0        :        this.sub062_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub062_gubun        ==        null        ?        0        :        this.sub062_gubun.GetHashCode());

@@ -33,7 +33,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub063tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub063_year        ==        null        ?        0        :        this.sub063_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub063_smt        ==        null        ?        0        :        this.sub063_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub063_gubun        ==        null        ?        0        :        this.sub063_gubun.GetHashCode());

@@ -21,7 +21,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub064tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub064_user_id        ==        null        ?        0        :        this.sub064_user_id.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub064_dept_cd        ==        null        ?        0        :        this.sub064_dept_cd.GetHashCode());
                 return        result;

@@ -24,7 +24,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub070tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub070_year        ==        null        ?        0        :        this.sub070_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub070_smt        ==        null        ?        0        :        this.sub070_smt.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub070_student_cd        ==        null        ?        0        :        this.sub070_student_cd.GetHashCode());

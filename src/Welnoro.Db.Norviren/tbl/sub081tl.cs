@@ -43,7 +43,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub081tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub081_student_cd        ==        null        ?        0        :        this.sub081_student_cd.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub081_lent_dt        ==        null        ?        0        :        this.sub081_lent_dt.GetHashCode());
                 return        result;

@@ -26,7 +26,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub082tl).GetHashCode();
                 result        =        (result        *        397)        ^        this.sub082_seq_no.GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub082_student_cd        ==        null        ?        0        :        this.sub082_student_cd.GetHashCode());
                 result        =        (result        *        397)        ^        this.sub082_return_dt.GetHashCode();

@@ -25,7 +25,7 @@ namespace    Welnoro.Db.Norviren.tbl    {
         public        override        int        GetHashCode()        {
             unchecked
             {
-                var        result        =        GetType().GetHashCode();
+                var        result        =        typeof(sub090tl).GetHashCode();
                 result        =        (result        *        397)        ^        (this.sub090_student_cd        ==        null        ?        0        :        this.sub090_student_cd.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub090_year        ==        null        ?        0        :        this.sub090_year.GetHashCode());
                 result        =        (result        *        397)        ^        (this.sub090_smt        ==        null        ?        0        :        this.sub090_smt.GetHashCode());

@@ -122,7 +122,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hashCode = GetType().GetHashCode();
+            int hashCode = typeof(suc040tl).GetHashCode();
             hashCode = (hashCode * 397) ^ (this.suc040_year == null ? 0 : this.suc040_year.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc040_smt == null ? 0 : this.suc040_smt.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc040_student_cd == null ? 0 : this.suc040_student_cd.GetHashCode());

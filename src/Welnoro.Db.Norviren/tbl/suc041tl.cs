@@ -110,7 +110,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hashCode = GetType().GetHashCode();
+            int hashCode = typeof(suc041tl).GetHashCode();
             hashCode = (hashCode * 397) ^ (this.suc041_year == null ? 0 : this.suc041_year.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc041_smt == null ? 0 : this.suc041_smt.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc041_student_cd == null ? 0 : this.suc041_student_cd.GetHashCode());

@@ -115,7 +115,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hashCode = GetType().GetHashCode();
+            int hashCode = typeof(suc050tl).GetHashCode();
             hashCode = (hashCode * 397) ^ (this.suc050_year == null ? 0 : this.suc050_year.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc050_smt == null ? 0 : this.suc050_smt.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc050_student_cd == null ? 0 : this.suc050_student_cd.GetHashCode());

@@ -112,7 +112,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hashCode = GetType().GetHashCode();
+            int hashCode = typeof(suc060tl).GetHashCode();
             hashCode = (hashCode * 397) ^ (this.suc060_year == null ? 0 : this.suc060_year.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc060_smt == null ? 0 : this.suc060_smt.GetHashCode());
             hashCode = (hashCode * 397) ^ (this.suc060_student_cd == null ? 0 : this.suc060_student_cd.GetHashCode());

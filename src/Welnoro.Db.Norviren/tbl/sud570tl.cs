@@ -62,7 +62,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud570tl).GetHashCode ();
       result = 397 * result ^ (sud570_year == null ? 0 : sud570_year.GetHashCode ());
       result = 397 * result ^ (sud570_select_div == null ? 0 : sud570_select_div.GetHashCode ());
       result = 397 * result ^ (sud570_tp == null ? 0 : sud570_tp.GetHashCode ());

@@ -233,7 +233,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh130tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.suh130_year == null) 
                             ? 0 

@@ -82,7 +82,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh200tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.suh200_year == null) 
                             ? 0 

@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh210tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.suh210_year == null) 
                             ? 0 

@@ -142,7 +142,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh220tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.suh220_year == null) 
                             ? 0 

@@ -150,7 +150,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh400tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ this.suh400_certi_num.GetHashCode());
             hash = ((hash * 397) 

@@ -130,7 +130,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(suh500tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.suh500_year == null) 
                             ? 0 

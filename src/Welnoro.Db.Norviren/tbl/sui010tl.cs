@@ -387,7 +387,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui010tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui010_student_cd == null) 
                             ? 0 

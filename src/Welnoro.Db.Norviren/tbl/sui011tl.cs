@@ -94,7 +94,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui011tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui011_student_cd == null) 
                             ? 0 

@@ -82,7 +82,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui020tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui020_jol_year == null) 
                             ? 0 

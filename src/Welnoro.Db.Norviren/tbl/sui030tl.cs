@@ -68,7 +68,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui030tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui030_year == null) 
                             ? 0 

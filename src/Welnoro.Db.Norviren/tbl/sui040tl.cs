@@ -122,7 +122,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui040tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui040_year == null) 
                             ? 0 

@@ -88,7 +88,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui050tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui050_year == null) 
                             ? 0 

@@ -142,7 +142,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui060tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui060_year == null) 
                             ? 0 

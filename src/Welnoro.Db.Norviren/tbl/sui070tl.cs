@@ -118,7 +118,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int hash = this.GetType().GetHashCode();
+            int hash = typeof(sui070tl).GetHashCode();
             hash = ((hash * 397) 
                         ^ ((this.sui070_year == null) 
                             ? 0 

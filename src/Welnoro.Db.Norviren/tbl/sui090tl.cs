@@ -51,7 +51,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui090tl).GetHashCode();
             hash = (hash * 397) ^ (sui090_year == null ? 0 : sui090_year.GetHashCode());
             hash = (hash * 397) ^ (sui090_smt == null ? 0 : sui090_smt.GetHashCode());
             hash = (hash * 397) ^ (sui090_college_cd == null ? 0 : sui090_college_cd.GetHashCode());

@@ -81,7 +81,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui100tl).GetHashCode();
             hash = (hash * 397) ^ (sui010_student_cd == null ? 0 : sui010_student_cd.GetHashCode());
             hash = (hash * 397) ^ (sui010_year == null ? 0 : sui010_year.GetHashCode());
             hash = (hash * 397) ^ (sui010_smt == null ? 0 : sui010_smt.GetHashCode());

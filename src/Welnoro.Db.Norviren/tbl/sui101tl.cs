@@ -60,7 +60,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui101tl).GetHashCode();
             hash = (hash * 397) ^ (sud010_year == null ? 0 : sud010_year.GetHashCode());
             hash = (hash * 397) ^ (sud010_smt == null ? 0 : sud010_smt.GetHashCode());
             hash = (hash * 397) ^ (sud010_chg_div == null ? 0 : sud010_chg_div.GetHashCode());

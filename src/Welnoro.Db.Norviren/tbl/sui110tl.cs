@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui110tl).GetHashCode();
             hash = (hash * 397) ^ (sui110_year == null ? 0 : sui110_year.GetHashCode());
             hash = (hash * 397) ^ (sui110_smt == null ? 0 : sui110_smt.GetHashCode());
             hash = (hash * 397) ^ (sui110_dept_cd == null ? 0 : sui110_dept_cd.GetHashCode());

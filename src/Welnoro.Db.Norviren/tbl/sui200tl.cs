@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui200tl).GetHashCode();
             hash = (hash * 397) ^ (sui200_year == null ? 0 : sui200_year.GetHashCode());
             hash = (hash * 397) ^ (sui200_smt == null ? 0 : sui200_smt.GetHashCode());
             hash = (hash * 397) ^ (sui200_dept_cd == null ? 0 : sui200_dept_cd.GetHashCode());

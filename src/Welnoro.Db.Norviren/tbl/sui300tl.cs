@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui300tl).GetHashCode();
             hash = (hash * 397) ^ (sui300_year == null ? 0 : sui300_year.GetHashCode());
             hash = (hash * 397) ^ (sui300_smt == null ? 0 : sui300_smt.GetHashCode());
             hash = (hash * 397) ^ (sui300_student_cd == null ? 0 : sui300_student_cd.GetHashCode());

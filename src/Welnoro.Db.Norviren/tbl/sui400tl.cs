@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui400tl).GetHashCode();
             hash = (hash * 397) ^ (sui400_year == null ? 0 : sui400_year.GetHashCode());
             hash = (hash * 397) ^ (sui400_div == null ? 0 : sui400_div.GetHashCode());
             hash = (hash * 397) ^ (sui400_dept_cd == null ? 0 : sui400_dept_cd.GetHashCode());

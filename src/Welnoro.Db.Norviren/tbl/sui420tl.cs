@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui420tl).GetHashCode();
             hash = (hash * 397) ^ (sui420_year == null ? 0 : sui420_year.GetHashCode());
             hash = (hash * 397) ^ (sui420_smt == null ? 0 : sui420_smt.GetHashCode());
             hash = (hash * 397) ^ (sui420_div == null ? 0 : sui420_div.GetHashCode());

@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sui430tl).GetHashCode();
             hash = (hash * 397) ^ (sui430_year == null ? 0 : sui430_year.GetHashCode());
             hash = (hash * 397) ^ (sui430_smt == null ? 0 : sui430_smt.GetHashCode());
             hash = (hash * 397) ^ (sui430_div == null ? 0 : sui430_div.GetHashCode());

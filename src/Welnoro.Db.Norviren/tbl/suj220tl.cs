@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj220tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suj220_student_cd == null ? 0 : suj220_student_cd.GetHashCode());
       hashCode = (hashCode * 397) ^ (suj220_serial == null ? 0 : suj220_serial.GetHashCode());

@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj310tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suj310_dpt_div == null ? 0 : suj310_dpt_div.GetHashCode());
       hashCode = (hashCode * 397) ^ (suj310_dpt_cd == null ? 0 : suj310_dpt_cd.GetHashCode());

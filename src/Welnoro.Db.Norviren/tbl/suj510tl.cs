@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj510tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ suj510_seq.GetHashCode();
       hashCode = (hashCode * 397) ^ (suj510_is_part == null ? 0 : suj510_is_part.GetHashCode());

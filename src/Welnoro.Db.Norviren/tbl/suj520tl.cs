@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj520tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suj520_gubun == null ? 0 : suj520_gubun.GetHashCode());
       hashCode = (hashCode * 397) ^ (suj520_kor_nm == null ? 0 : suj520_kor_nm.GetHashCode());

@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj530tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ suj530_seq.GetHashCode();
       hashCode = (hashCode * 397) ^ (suj530_user_name == null ? 0 : suj530_user_name.GetHashCode());

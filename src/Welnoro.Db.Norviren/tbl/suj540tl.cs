@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj540tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suj540_part == null ? 0 : suj540_part.GetHashCode());
       hashCode = (hashCode * 397) ^ (suj540_uni_nm == null ? 0 : suj540_uni_nm.GetHashCode());

@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj710tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suj710_student_cd == null ? 0 : suj710_student_cd.GetHashCode());
       hashCode = (hashCode * 397) ^ (suj710_serial == null ? 0 : suj710_serial.GetHashCode());

@@ -54,7 +54,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suj900tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ suj900_seq.GetHashCode();
       hashCode = (hashCode * 397) ^ (suj900_nm == null ? 0 : suj900_nm.GetHashCode());

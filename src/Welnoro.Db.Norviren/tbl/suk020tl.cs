@@ -104,7 +104,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int hashCode = this.GetType().GetHashCode();
+      int hashCode = typeof(suk020tl).GetHashCode();
 
       hashCode = (hashCode * 397) ^ (suk020_year == null ? 0 : suk020_year.GetHashCode());
       hashCode = (hashCode * 397) ^ (suk020_smt == null ? 0 : suk020_smt.GetHashCode());

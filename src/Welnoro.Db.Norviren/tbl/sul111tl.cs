@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul111tl).GetHashCode();
 			hash = (hash * 397) ^ (sul111_year == null ? 0 : sul111_year.GetHashCode());
 			hash = (hash * 397) ^ (sul111_student_cd == null ? 0 : sul111_student_cd.GetHashCode());
 			return hash;

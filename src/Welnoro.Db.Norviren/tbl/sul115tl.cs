@@ -43,7 +43,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul115tl).GetHashCode();
 			hash = (hash * 397) ^ (sul115_year == null ? 0 : sul115_year.GetHashCode());
 			hash = (hash * 397) ^ (sul115_smt == null ? 0 : sul115_smt.GetHashCode());
 			hash = (hash * 397) ^ (sul115_student_cd == null ? 0 : sul115_student_cd.GetHashCode());

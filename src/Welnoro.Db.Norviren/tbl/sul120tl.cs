@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul120tl).GetHashCode();
 			hash = (hash * 397) ^ (sul120_year == null ? 0 : sul120_year.GetHashCode());
 			hash = (hash * 397) ^ (sul120_div == null ? 0 : sul120_div.GetHashCode());
 			hash = (hash * 397) ^ (sul120_cd == null ? 0 : sul120_cd.GetHashCode());

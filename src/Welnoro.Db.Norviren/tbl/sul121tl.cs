@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul121tl).GetHashCode();
 			hash = (hash * 397) ^ (sul121_year == null ? 0 : sul121_year.GetHashCode());
 			hash = (hash * 397) ^ (sul121_fstind_cd == null ? 0 : sul121_fstind_cd.GetHashCode());
 			hash = (hash * 397) ^ (sul121_ind_cd == null ? 0 : sul121_ind_cd.GetHashCode());

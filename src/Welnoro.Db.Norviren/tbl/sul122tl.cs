@@ -28,7 +28,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul122tl).GetHashCode();
 			hash = (hash * 397) ^ (sul122_year == null ? 0 : sul122_year.GetHashCode());
 			hash = (hash * 397) ^ (sul122_job_cd == null ? 0 : sul122_job_cd.GetHashCode());
 			return hash;

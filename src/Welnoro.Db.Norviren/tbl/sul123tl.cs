@@ -27,7 +27,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul123tl).GetHashCode();
 			hash = (hash * 397) ^ (sul123_year == null ? 0 : sul123_year.GetHashCode());
 			hash = (hash * 397) ^ (sul123_com_cd == null ? 0 : sul123_com_cd.GetHashCode());
 			return hash;

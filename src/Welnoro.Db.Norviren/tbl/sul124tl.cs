@@ -22,7 +22,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul124tl).GetHashCode();
 			hash = (hash * 397) ^ (sul124_year == null ? 0 : sul124_year.GetHashCode());
 			hash = (hash * 397) ^ (sul124_student_cd == null ? 0 : sul124_student_cd.GetHashCode());
 			return hash;

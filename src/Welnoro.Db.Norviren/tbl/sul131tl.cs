@@ -25,7 +25,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul131tl).GetHashCode();
 			hash = (hash * 397) ^ (sul131_user_id == null ? 0 : sul131_user_id.GetHashCode());
 			hash = (hash * 397) ^ (sul131_college_cd == null ? 0 : sul131_college_cd.GetHashCode());
 			hash = (hash * 397) ^ (sul131_dept_cd == null ? 0 : sul131_dept_cd.GetHashCode());

@@ -23,7 +23,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul135tl).GetHashCode();
 			hash = (hash * 397) ^ (sul135_user_id == null ? 0 : sul135_user_id.GetHashCode());
 			hash = (hash * 397) ^ (sul135_div == null ? 0 : sul135_div.GetHashCode());
 			hash = (hash * 397) ^ (sul135_fav_cd == null ? 0 : sul135_fav_cd.GetHashCode());

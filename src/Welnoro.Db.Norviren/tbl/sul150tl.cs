@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul150tl).GetHashCode();
 			hash = (hash * 397) ^ (sul150_year == null ? 0 : sul150_year.GetHashCode());
 			hash = (hash * 397) ^ (sul150_college_cd == null ? 0 : sul150_college_cd.GetHashCode());
 			hash = (hash * 397) ^ (sul150_dept_cd == null ? 0 : sul150_dept_cd.GetHashCode());

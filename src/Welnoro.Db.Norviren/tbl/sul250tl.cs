@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul250tl).GetHashCode();
 			hash = (hash * 397) ^ (sul250_year == null ? 0 : sul250_year.GetHashCode());
 			hash = (hash * 397) ^ (sul250_smt == null ? 0 : sul250_smt.GetHashCode());
 			hash = (hash * 397) ^ (sul250_student_cd == null ? 0 : sul250_student_cd.GetHashCode());

@@ -137,7 +137,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul300tl).GetHashCode();
 			hash = (hash * 397) ^ (sul300_year == null ? 0 : sul300_year.GetHashCode());
 			hash = (hash * 397) ^ (sul300_div == null ? 0 : sul300_div.GetHashCode());
 			hash = (hash * 397) ^ (sul300_select_div == null ? 0 : sul300_select_div.GetHashCode());

@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sul301tl).GetHashCode();
 			hash = (hash * 397) ^ (sul301_year == null ? 0 : sul301_year.GetHashCode());
 			hash = (hash * 397) ^ (sul301_select_div == null ? 0 : sul301_select_div.GetHashCode());
 			hash = (hash * 397) ^ (sul301_student_cd == null ? 0 : sul301_student_cd.GetHashCode());

@@ -90,7 +90,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wpt600tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wpt600_year == null ? 0 : wpt600_year.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wpt600_smt == null ? 0 : wpt600_smt.GetHashCode());

@@ -97,7 +97,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys030tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys030_tab_id == null ? 0 : wys030_tab_id.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys030_user_id == null ? 0 : wys030_user_id.GetHashCode());

@@ -88,7 +88,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys060tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys060_large_div == null ? 0 : wys060_large_div.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys060_small_div == null ? 0 : wys060_small_div.GetHashCode());

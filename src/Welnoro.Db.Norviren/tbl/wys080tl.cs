@@ -95,7 +95,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys080tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys080_menu_div == null ? 0 : wys080_menu_div.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys080_depth == null ? 0 : wys080_depth.GetHashCode());

@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys090tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys090_bes_id == null ? 0 : wys090_bes_id.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys090_pgm_id == null ? 0 : wys090_pgm_id.GetHashCode());

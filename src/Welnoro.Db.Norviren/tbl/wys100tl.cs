@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys100tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys100_user_id == null ? 0 : wys100_user_id.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys100_bes_id == null ? 0 : wys100_bes_id.GetHashCode());

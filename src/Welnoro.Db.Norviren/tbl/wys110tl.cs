@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys110tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys110_user_id == null ? 0 : wys110_user_id.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys110_bes_id == null ? 0 : wys110_bes_id.GetHashCode());

@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hashcode = GetType().GetHashCode();
+                int hashcode = typeof(wys200tl).GetHashCode();
  
                 hashcode = (hashcode * 397) ^ (wys200_object_name == null ? 0 : wys200_object_name.GetHashCode());
                 hashcode = (hashcode * 397) ^ (wys200_object_type == null ? 0 : wys200_object_type.GetHashCode());

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud681tl).GetHashCode();
                 hash = (hash * 397) ^ (sud681_consult_dt?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud681_student_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud681_year?.GetHashCode() ?? 0);

@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud800tl).GetHashCode();
                 hash = (hash * 397) ^ (sys070_zip1?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sys070_zip2?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sys070_add?.GetHashCode() ?? 0);

@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud810tl).GetHashCode();
                 hash = (hash * 397) ^ (sud810_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud810_id?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud810_student_cd?.GetHashCode() ?? 0);

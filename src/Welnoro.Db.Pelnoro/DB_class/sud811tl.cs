@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud811tl).GetHashCode();
                 hash = (hash * 397) ^ (sud811_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud811_student_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^sud811_chg_dt.GetHashCode();

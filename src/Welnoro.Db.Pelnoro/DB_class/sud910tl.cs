@@ -157,7 +157,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud910tl).GetHashCode();
                 hash = (hash * 397) ^ (sud910_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud910_col_num?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud910_col_nm?.GetHashCode() ?? 0);

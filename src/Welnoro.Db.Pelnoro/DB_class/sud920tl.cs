@@ -352,7 +352,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud920tl).GetHashCode();
                 hash = (hash * 397) ^ (sud920_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud920_gbn_id?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud920_id_num?.GetHashCode() ?? 0);

@@ -102,7 +102,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud950tl).GetHashCode();
                 hash = (hash * 397) ^ (sud950_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud950_smt?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud950_id_num?.GetHashCode() ?? 0);

@@ -92,7 +92,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud951tl).GetHashCode();
                 hash = (hash * 397) ^ (sud951_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud951_smt?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud951_id_num?.GetHashCode() ?? 0);

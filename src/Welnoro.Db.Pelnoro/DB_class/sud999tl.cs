@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sud999tl).GetHashCode();
                 hash = (hash * 397) ^ (sud999_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud999_college_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sud999_dept_cd?.GetHashCode() ?? 0);

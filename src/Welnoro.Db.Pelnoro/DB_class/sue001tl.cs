@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sue001tl).GetHashCode();
                 hash = (hash * 397) ^ (sue001_group_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue001_dpt_cd?.GetHashCode() ?? 0);
                 

@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sue002tl).GetHashCode();
                 hash = (hash * 397) ^ (sue002_group_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue002_dpt_div?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue002_dpt_cd?.GetHashCode() ?? 0);

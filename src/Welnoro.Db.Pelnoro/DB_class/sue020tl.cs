@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sue020tl).GetHashCode();
                 hash = (hash * 397) ^ (sue020_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue020_group_num?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue020_curi_num?.GetHashCode() ?? 0);

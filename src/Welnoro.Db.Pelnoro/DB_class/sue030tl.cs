@@ -97,7 +97,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sue030tl).GetHashCode();
                 hash = (hash * 397) ^ (sue030_year?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue030_dept_cd?.GetHashCode() ?? 0);
                 hash = (hash * 397) ^ (sue030_curi_num?.GetHashCode() ?? 0);

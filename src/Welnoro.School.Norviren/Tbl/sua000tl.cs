@@ -55,7 +55,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua000tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua000_year == null ? 0 : sua000_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua000_school_num == null ? 0 : sua000_school_num.GetHashCode());
 			return hashCode;

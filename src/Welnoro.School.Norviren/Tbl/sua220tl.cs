@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua220tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua220_year == null ? 0 : sua220_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua220_school_num == null ? 0 : sua220_school_num.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua220_grad_year.GetHashCode();

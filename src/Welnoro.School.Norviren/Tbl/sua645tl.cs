@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua645tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua645_year == null ? 0 : sua645_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua645_seat_num == null ? 0 : sua645_seat_num.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua645_school_year == null ? 0 : sua645_school_year.GetHashCode());

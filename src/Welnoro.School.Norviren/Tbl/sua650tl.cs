@@ -50,7 +50,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua650tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua650_year == null ? 0 : sua650_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua650_select_div == null ? 0 : sua650_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua650_course_cd == null ? 0 : sua650_course_cd.GetHashCode());

@@ -37,7 +37,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua660tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua660_year == null ? 0 : sua660_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua660_seat_num == null ? 0 : sua660_seat_num.GetHashCode());
 			return hashCode;

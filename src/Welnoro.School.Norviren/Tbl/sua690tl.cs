@@ -55,7 +55,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua690tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua690_year == null ? 0 : sua690_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua690_select_div == null ? 0 : sua690_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua690_select_tp == null ? 0 : sua690_select_tp.GetHashCode());

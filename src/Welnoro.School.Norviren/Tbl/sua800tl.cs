@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua800tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua800_year == null ? 0 : sua800_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua800_select_div == null ? 0 : sua800_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua800_user_id == null ? 0 : sua800_user_id.GetHashCode());

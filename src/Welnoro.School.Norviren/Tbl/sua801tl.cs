@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua801tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua801_year == null ? 0 : sua801_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua801_select_div == null ? 0 : sua801_select_div.GetHashCode());
 			return hashCode;

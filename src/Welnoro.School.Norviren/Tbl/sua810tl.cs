@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua810tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua810_year == null ? 0 : sua810_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua810_select_div == null ? 0 : sua810_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua810_user_id == null ? 0 : sua810_user_id.GetHashCode());

@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua820tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua820_year == null ? 0 : sua820_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua820_select_div == null ? 0 : sua820_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua820_vroom_num == null ? 0 : sua820_vroom_num.GetHashCode());

@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua830tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua830_year == null ? 0 : sua830_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua830_select_div == null ? 0 : sua830_select_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua830_select_tp == null ? 0 : sua830_select_tp.GetHashCode());

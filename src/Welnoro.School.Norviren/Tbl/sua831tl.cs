@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua831tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua831_year == null ? 0 : sua831_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua831_seq.GetHashCode();
 	        hashCode = (hashCode * 397) ^ (sua831_select_div == null ? 0 : sua831_select_div.GetHashCode());

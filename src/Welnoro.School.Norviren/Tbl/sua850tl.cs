@@ -57,7 +57,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua850tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua850_year == null ? 0 : sua850_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua850_school_num == null ? 0 : sua850_school_num.GetHashCode());
 			return hashCode;

@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua860tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua860_year == null ? 0 : sua860_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua860_school_num == null ? 0 : sua860_school_num.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua860_class.GetHashCode();

@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua870tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua870_user_id == null ? 0 : sua870_user_id.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua870_passwd == null ? 0 : sua870_passwd.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sua870_name == null ? 0 : sua870_name.GetHashCode());

@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua880tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua880_year == null ? 0 : sua880_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua880_seq.GetHashCode();
 			return hashCode;

@@ -44,7 +44,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua881tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua881_year == null ? 0 : sua881_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua881_seq.GetHashCode();
 			return hashCode;

@@ -37,7 +37,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sua882tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sua882_year == null ? 0 : sua882_year.GetHashCode());
 	        hashCode = (hashCode * 397) ^ sua882_seq.GetHashCode();
 			return hashCode;

@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud320tl).GetHashCode();
 			result = (result * 397) ^ (sud320_year == null ? 0 : sud320_year.GetHashCode());
 			result = (result * 397) ^ (sud320_smt == null ? 0 : sud320_smt.GetHashCode());
 			result = (result * 397) ^ (sud320_student_cd == null ? 0 : sud320_student_cd.GetHashCode());

@@ -30,7 +30,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud330tl).GetHashCode();
 			result = (result * 397) ^ (sud330_dpt_cd == null ? 0 : sud330_dpt_cd.GetHashCode());
 			result = (result * 397) ^ (sud330_dpt_div == null ? 0 : sud330_dpt_div.GetHashCode());
 			result = (result * 397) ^ sud330_student_year.GetHashCode();

@@ -48,7 +48,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud350tl).GetHashCode();
 			result = (result * 397) ^ (sud350_year == null ? 0 : sud350_year.GetHashCode());
 			result = (result * 397) ^ (sud350_div == null ? 0 : sud350_div.GetHashCode());
 			result = (result * 397) ^ (sud350_student_cd == null ? 0 : sud350_student_cd.GetHashCode());

@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud410tl).GetHashCode();
 			result = (result * 397) ^ (sud410_rcv_num == null ? 0 : sud410_rcv_num.GetHashCode());
 			result = (result * 397) ^ (sud410_student_cd == null ? 0 : sud410_student_cd.GetHashCode());
 			result = (result * 397) ^ (sud410_grad_div == null ? 0 : sud410_grad_div.GetHashCode());

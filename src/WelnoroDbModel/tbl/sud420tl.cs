@@ -50,7 +50,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud420tl).GetHashCode();
 			result = (result * 397) ^ (sud420_rcv_num == null ? 0 : sud420_rcv_num.GetHashCode());
 			result = (result * 397) ^ (sud420_student_cd == null ? 0 : sud420_student_cd.GetHashCode());
 			result = (result * 397) ^ (sud420_grad_div == null ? 0 : sud420_grad_div.GetHashCode());

@@ -30,7 +30,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud430tl).GetHashCode();
 			result = (result * 397) ^ (sud430_eng_div == null ? 0 : sud430_eng_div.GetHashCode());
 			result = (result * 397) ^ (sud430_eng_cd == null ? 0 : sud430_eng_cd.GetHashCode());
 			return result;

@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud440tl).GetHashCode();
 			result = (result * 397) ^ (sud440_year == null ? 0 : sud440_year.GetHashCode());
 			result = (result * 397) ^ (sud440_smt == null ? 0 : sud440_smt.GetHashCode());
 			result = (result * 397) ^ (sud440_student_cd == null ? 0 : sud440_student_cd.GetHashCode());

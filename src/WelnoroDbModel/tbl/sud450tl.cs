@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud450tl).GetHashCode();
 			result = (result * 397) ^ (sud450_rcv_num == null ? 0 : sud450_rcv_num.GetHashCode());
 			result = (result * 397) ^ (sud450_student_cd == null ? 0 : sud450_student_cd.GetHashCode());
 			result = (result * 397) ^ (sud450_grad_div == null ? 0 : sud450_grad_div.GetHashCode());

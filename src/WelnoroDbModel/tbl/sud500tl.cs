@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud500tl).GetHashCode();
 			result = (result * 397) ^ (sud500_id_num == null ? 0 : sud500_id_num.GetHashCode());
 			result = (result * 397) ^ (sud500_name == null ? 0 : sud500_name.GetHashCode());
 			return result;

@@ -34,7 +34,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud521tl).GetHashCode();
 			result = (result * 397) ^ (sud521_univ_cd == null ? 0 : sud521_univ_cd.GetHashCode());
 			result = (result * 397) ^ sud521_seq.GetHashCode();
 			return result;

@@ -44,7 +44,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud530tl).GetHashCode();
 			result = (result * 397) ^ (sud530_year == null ? 0 : sud530_year.GetHashCode());
 			result = (result * 397) ^ (sud530_smt == null ? 0 : sud530_smt.GetHashCode());
 			result = (result * 397) ^ (sud530_student_cd == null ? 0 : sud530_student_cd.GetHashCode());

@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud540tl).GetHashCode();
 			result = (result * 397) ^ (sud540_student_cd == null ? 0 : sud540_student_cd.GetHashCode());
 			result = (result * 397) ^ sud540_seq.GetHashCode();
 			result = (result * 397) ^ (sud540_test_type == null ? 0 : sud540_test_type.GetHashCode());

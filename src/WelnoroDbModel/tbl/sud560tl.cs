@@ -60,7 +60,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud560tl).GetHashCode();
 			result = (result * 397) ^ (sud560_year == null ? 0 : sud560_year.GetHashCode());
 			result = (result * 397) ^ (sud560_div == null ? 0 : sud560_div.GetHashCode());
 			result = (result * 397) ^ (sud560_tp == null ? 0 : sud560_tp.GetHashCode());

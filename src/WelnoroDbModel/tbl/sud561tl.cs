@@ -34,7 +34,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(sud561tl).GetHashCode();
 			result = (result * 397) ^ (sud561_year == null ? 0 : sud561_year.GetHashCode());
 			result = (result * 397) ^ (sud561_div == null ? 0 : sud561_div.GetHashCode());
 			result = (result * 397) ^ (sud561_tp == null ? 0 : sud561_tp.GetHashCode());

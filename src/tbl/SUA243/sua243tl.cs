@@ -54,7 +54,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua243tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua243_year        == null ? 0 : sua243_year.GetHashCode());

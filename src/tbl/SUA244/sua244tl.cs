@@ -52,7 +52,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua244tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua244_year        == null ? 0 : sua244_year.GetHashCode());

@@ -38,7 +38,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua260tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua260_year        == null ? 0 : sua260_year.GetHashCode());

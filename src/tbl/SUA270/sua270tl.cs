@@ -68,7 +68,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua270tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua270_year        == null ? 0 : sua270_year.GetHashCode());

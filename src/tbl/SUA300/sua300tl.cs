@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua300tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua300_year        == null ? 0 : sua300_year.GetHashCode());

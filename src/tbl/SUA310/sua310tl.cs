@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua310tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua310_year        == null ? 0 : sua310_year.GetHashCode());

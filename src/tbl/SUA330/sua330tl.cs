@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua330tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua330_year        == null ? 0 : sua330_year.GetHashCode());

@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua340tl).GetHashCode();
             
             hash = (hash * 397) ^ (sua340_year        == null ? 0 : sua340_year.GetHashCode());
             hash = (hash * 397) ^ (sua340_use       == null ? 0 : sua340_use.GetHashCode());

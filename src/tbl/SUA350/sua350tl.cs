@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua350tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua350_year        == null ? 0 : sua350_year.GetHashCode());

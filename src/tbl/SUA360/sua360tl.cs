@@ -50,7 +50,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua360tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua360_year        == null ? 0 : sua360_year.GetHashCode());

@@ -48,7 +48,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua361tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua361_year        == null ? 0 : sua361_year.GetHashCode());

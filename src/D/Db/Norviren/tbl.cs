@@ -117,7 +117,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk030tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk030_div == null ? 0 : suk030_div.GetHashCode());
 			 hash = (hash * 397) ^ (suk030_student_cd == null ? 0 : suk030_student_cd.GetHashCode());
 			 hash = (hash * 397) ^ (suk030_subject_id == null ? 0 : suk030_subject_id.GetHashCode());
@@ -187,7 +187,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk035tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk035_div == null ? 0 : suk035_div.GetHashCode());
 			 hash = (hash * 397) ^ (suk035_year == null ? 0 : suk035_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk035_smt == null ? 0 : suk035_smt.GetHashCode());
@@ -263,7 +263,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk050tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk050_div == null ? 0 : suk050_div.GetHashCode());
 			 hash = (hash * 397) ^ (suk050_year == null ? 0 : suk050_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk050_dept_cd == null ? 0 : suk050_dept_cd.GetHashCode());
@@ -318,7 +318,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk055tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk055_year == null ? 0 : suk055_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk055_dept_cd == null ? 0 : suk055_dept_cd.GetHashCode());
 			 hash = (hash * 397) ^ (suk055_group_cd == null ? 0 : suk055_group_cd.GetHashCode());
@@ -360,7 +360,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk060tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk060_year == null ? 0 : suk060_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk060_student_cd == null ? 0 : suk060_student_cd.GetHashCode());
 			 return hash;
@@ -474,7 +474,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk065tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk065_div == null ? 0 : suk065_div.GetHashCode());
 			 hash = (hash * 397) ^ (suk065_year == null ? 0 : suk065_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk065_smt == null ? 0 : suk065_smt.GetHashCode());
@@ -506,7 +506,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk070tl).GetHashCode();
 			 hash = (hash * 397) ^suk070_from.GetHashCode();
 			 hash = (hash * 397) ^suk070_to.GetHashCode();
 			 return hash;
@@ -616,7 +616,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk080tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk080_year == null ? 0 : suk080_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk080_smt == null ? 0 : suk080_smt.GetHashCode());
 			 hash = (hash * 397) ^ (suk080_student_cd == null ? 0 : suk080_student_cd.GetHashCode());
@@ -683,7 +683,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk081tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk081_year == null ? 0 : suk081_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk081_smt == null ? 0 : suk081_smt.GetHashCode());
 			 hash = (hash * 397) ^ (suk081_student_cd == null ? 0 : suk081_student_cd.GetHashCode());
@@ -750,7 +750,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk090tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk090_year == null ? 0 : suk090_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk090_smt == null ? 0 : suk090_smt.GetHashCode());
 			 hash = (hash * 397) ^ (suk090_student_cd == null ? 0 : suk090_student_cd.GetHashCode());
@@ -812,7 +812,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk095tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk095_year == null ? 0 : suk095_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk095_smt == null ? 0 : suk095_smt.GetHashCode());
 			 hash = (hash * 397) ^ (suk095_student_cd == null ? 0 : suk095_student_cd.GetHashCode());
@@ -921,7 +921,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk100tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk100_year == null ? 0 : suk100_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk100_smt == null ? 0 : suk100_smt.GetHashCode());
 			 hash = (hash * 397) ^ (suk100_gbn == null ? 0 : suk100_gbn.GetHashCode());
@@ -965,7 +965,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk110tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk110_year == null ? 0 : suk110_year.GetHashCode());
 			 hash = (hash * 397) ^ (suk110_curi_num == null ? 0 : suk110_curi_num.GetHashCode());
 			 return hash;
@@ -1072,7 +1072,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
         
         public override int GetHashCode(){
-			 int hash = this.GetType().GetHashCode();
+			 int hash = typeof(suk121tl).GetHashCode();
 			 hash = (hash * 397) ^ (suk121_student_cd == null ? 0 : suk121_student_cd.GetHashCode());
 			 hash = (hash * 397) ^suk121_add_dt.GetHashCode();
 			 return hash;

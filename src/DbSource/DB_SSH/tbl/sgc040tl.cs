@@ -118,7 +118,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc040tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc040_year == null ? 0 : sgc040_year.GetHashCode());

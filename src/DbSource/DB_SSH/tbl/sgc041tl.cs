@@ -88,7 +88,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc041tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc041_year == null ? 0 : sgc041_year.GetHashCode());

@@ -98,7 +98,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc050tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc050_year == null ? 0 : sgc050_year.GetHashCode());

@@ -86,7 +86,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc060tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc060_year == null ? 0 : sgc060_year.GetHashCode());

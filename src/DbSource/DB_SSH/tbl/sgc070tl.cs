@@ -118,7 +118,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc070tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc070_year == null ? 0 : sgc070_year.GetHashCode());

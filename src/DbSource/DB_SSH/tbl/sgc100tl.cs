@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc100tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc100_year == null ? 0 : sgc100_year.GetHashCode());

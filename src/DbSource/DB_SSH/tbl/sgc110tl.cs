@@ -61,7 +61,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc110tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc110_year == null ? 0 : sgc110_year.GetHashCode());

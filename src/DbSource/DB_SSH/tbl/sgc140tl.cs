@@ -108,7 +108,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgc140tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgc140_year == null ? 0 : sgc140_year.GetHashCode());

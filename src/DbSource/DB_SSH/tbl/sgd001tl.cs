@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sgd001tl).GetHashCode();
 			unchecked 
 			{
 				hash = hash * 397 ^ (sgd001_student_cd == null ? 0 : sgd001_student_cd.GetHashCode());

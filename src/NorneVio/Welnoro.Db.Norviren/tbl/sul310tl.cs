@@ -387,7 +387,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul310tl).GetHashCode();
                 hash = (hash * 397) ^ (sul300_year != null ? sul300_year.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul300_div != null ? sul300_div.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul300_select_div != null ? sul300_select_div.GetHashCode() : 0);

@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul350tl).GetHashCode();
                 hash = (hash * 397) ^ (sul350_year != null ? sul350_year.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul350_div != null ? sul350_div.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul350_student_cd != null ? sul350_student_cd.GetHashCode() : 0);

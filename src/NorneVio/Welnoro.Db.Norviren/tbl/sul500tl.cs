@@ -111,7 +111,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul500tl).GetHashCode();
                 hash = (hash * 397) ^ (sul500_div != null ? sul500_div.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul500_org_id != null ? sul500_org_id.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul500_license_id != null ? sul500_license_id.GetHashCode() : 0);

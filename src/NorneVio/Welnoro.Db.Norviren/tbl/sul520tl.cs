@@ -121,7 +121,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul520tl).GetHashCode();
                 hash = (hash * 397) ^ (sul520_div != null ? sul520_div.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul520_student_cd != null ? sul520_student_cd.GetHashCode() : 0);
                 hash = (hash * 397) ^ sul520_seq.GetHashCode();

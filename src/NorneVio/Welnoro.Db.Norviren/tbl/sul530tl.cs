@@ -143,7 +143,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul530tl).GetHashCode();
                 hash = (hash * 397) ^ (sul530_div != null ? sul530_div.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul530_career_id != null ? sul530_career_id.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul530_student_cd != null ? sul530_student_cd.GetHashCode() : 0);

@@ -60,7 +60,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul540tl).GetHashCode();
                 hash = (hash * 397) ^ (sul540_dept_cd != null ? sul540_dept_cd.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul540_license_id != null ? sul540_license_id.GetHashCode() : 0);
                 return hash;

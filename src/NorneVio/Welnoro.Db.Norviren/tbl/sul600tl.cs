@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sul600tl).GetHashCode();
                 hash = (hash * 397) ^ (sul600_base_ymd != null ? sul600_base_ymd.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul600_emp_id != null ? sul600_emp_id.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sul600_div != null ? sul600_div.GetHashCode() : 0);

@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sum001tl).GetHashCode();
                 hash = (hash * 397) ^ (sum001_user_id != null ? sum001_user_id.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum001_dept_cd != null ? sum001_dept_cd.GetHashCode() : 0);
                 return hash;

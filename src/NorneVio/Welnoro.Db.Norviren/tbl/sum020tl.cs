@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sum020tl).GetHashCode();
                 hash = (hash * 397) ^ (sum020_year != null ? sum020_year.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum020_smt != null ? sum020_smt.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum020_prof_id != null ? sum020_prof_id.GetHashCode() : 0);

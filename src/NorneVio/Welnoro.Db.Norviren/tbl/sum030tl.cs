@@ -104,7 +104,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sum030tl).GetHashCode();
                 hash = (hash * 397) ^ (sum030_year != null ? sum030_year.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum030_smt != null ? sum030_smt.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum030_student_cd != null ? sum030_student_cd.GetHashCode() : 0);

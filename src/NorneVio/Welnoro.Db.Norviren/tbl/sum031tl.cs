@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sum031tl).GetHashCode();
                 hash = (hash * 397) ^ (sum031_year != null ? sum031_year.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum031_smt != null ? sum031_smt.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum031_student_cd != null ? sum031_student_cd.GetHashCode() : 0);

@@ -60,7 +60,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int hash = GetType().GetHashCode();
+                int hash = typeof(sum040tl).GetHashCode();
                 hash = (hash * 397) ^ (sum040_dept_cd != null ? sum040_dept_cd.GetHashCode() : 0);
                 hash = (hash * 397) ^ (sum040_subject != null ? sum040_subject.GetHashCode() : 0);
                 return hash;

@@ -85,7 +85,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 전형년도
+			int hash = typeof(sup310tl).GetHashCode();			/// 전형년도
 	hash = (hash * 397) ^ (sup310_year == null ? 0 : sup310_year.GetHashCode());
 			/// 전형학기
 	hash = (hash * 397) ^ (sup310_smt == null ? 0 : sup310_smt.GetHashCode());

@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 전형년도
+			int hash = typeof(sup320tl).GetHashCode();			/// 전형년도
 	hash = (hash * 397) ^ (sup320_year == null ? 0 : sup320_year.GetHashCode());
 			/// 전형학기
 	hash = (hash * 397) ^ (sup320_smt == null ? 0 : sup320_smt.GetHashCode());

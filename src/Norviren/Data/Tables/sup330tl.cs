@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 전형년도
+			int hash = typeof(sup330tl).GetHashCode();			/// 전형년도
 	hash = (hash * 397) ^ (sup330_year == null ? 0 : sup330_year.GetHashCode());
 			/// 전형학기
 	hash = (hash * 397) ^ (sup330_smt == null ? 0 : sup330_smt.GetHashCode());

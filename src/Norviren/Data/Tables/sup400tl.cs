@@ -55,7 +55,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 전형년도
+			int hash = typeof(sup400tl).GetHashCode();			/// 전형년도
 	hash = (hash * 397) ^ (sup400_year == null ? 0 : sup400_year.GetHashCode());
 			/// 전형학기
 	hash = (hash * 397) ^ (sup400_smt == null ? 0 : sup400_smt.GetHashCode());

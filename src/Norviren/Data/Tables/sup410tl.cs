@@ -109,7 +109,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// 전형년도
+			int hash = typeof(sup410tl).GetHashCode();			/// 전형년도
 	hash = (hash * 397) ^ (sup410_year == null ? 0 : sup410_year.GetHashCode());
 			/// 전형학기
 	hash = (hash * 397) ^ (sup410_smt == null ? 0 : sup410_smt.GetHashCode());

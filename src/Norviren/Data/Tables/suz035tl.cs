@@ -49,7 +49,7 @@ namespace Welnoro.Db.Norviren.tbl
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();			/// userID
+			int hash = typeof(suz035tl).GetHashCode();			/// userID
 	hash = (hash * 397) ^ (suz035_user_id == null ? 0 : suz035_user_id.GetHashCode());
 			/// USE일자
 	hash = (hash * 397) ^ suz035_use_dt.GetHashCode();

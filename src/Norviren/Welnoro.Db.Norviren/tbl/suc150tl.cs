@@ -427,7 +427,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc150tl).GetHashCode();
       result = result * 397 ^ (suc150_year == null ? 0 : suc150_year.GetHashCode());
       result = result * 397 ^ (suc150_smt == null ? 0 : suc150_smt.GetHashCode());
       result = result * 397 ^ (suc150_student_cd == null ? 0 : suc150_student_cd.GetHashCode());

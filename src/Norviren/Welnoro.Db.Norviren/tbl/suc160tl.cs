@@ -137,7 +137,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc160tl).GetHashCode();
       result = result * 397 ^ (suc160_year == null ? 0 : suc160_year.GetHashCode());
       result = result * 397 ^ (suc160_smt == null ? 0 : suc160_smt.GetHashCode());
       result = result * 397 ^ (suc160_gubun == null ? 0 : suc160_gubun.GetHashCode());

@@ -44,7 +44,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc170tl).GetHashCode();
       result = result * 397 ^ (suc170_large_div == null ? 0 : suc170_large_div.GetHashCode());
       result = result * 397 ^ (suc170_small_div == null ? 0 : suc170_small_div.GetHashCode());
 

@@ -67,7 +67,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc190tl).GetHashCode();
       result = result * 397 ^ (suc190_year == null ? 0 : suc190_year.GetHashCode());
       result = result * 397 ^ (suc190_smt == null ? 0 : suc190_smt.GetHashCode());
       result = result * 397 ^ (suc190_gubun == null ? 0 : suc190_gubun.GetHashCode());

@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc191tl).GetHashCode();
       result = result * 397 ^ (suc191_year == null ? 0 : suc191_year.GetHashCode());
       result = result * 397 ^ (suc191_smt == null ? 0 : suc191_smt.GetHashCode());
       result = result * 397 ^ (suc191_gubun == null ? 0 : suc191_gubun.GetHashCode());

@@ -50,7 +50,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc200tl).GetHashCode();
       result = result * 397 ^ (suc200_year == null ? 0 : suc200_year.GetHashCode());
       result = result * 397 ^ (suc200_smt == null ? 0 : suc200_smt.GetHashCode());
       result = result * 397 ^ (suc200_student_cd == null ? 0 : suc200_student_cd.GetHashCode());

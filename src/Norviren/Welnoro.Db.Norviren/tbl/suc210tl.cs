@@ -136,7 +136,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc210tl).GetHashCode();
       result = result * 397 ^ (suc210_year == null ? 0 : suc210_year.GetHashCode());
       result = result * 397 ^ (suc210_smt == null ? 0 : suc210_smt.GetHashCode());
       result = result * 397 ^ (suc210_gubun == null ? 0 : suc210_gubun.GetHashCode());

@@ -100,7 +100,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc214tl).GetHashCode();
       result = result * 397 ^ (suc214_year == null ? 0 : suc214_year.GetHashCode());
       result = result * 397 ^ (suc214_smt == null ? 0 : suc214_smt.GetHashCode());
       result = result * 397 ^ (suc214_student_cd == null ? 0 : suc214_student_cd.GetHashCode());

@@ -108,7 +108,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc215tl).GetHashCode();
       result = result * 397 ^ (suc215_year == null ? 0 : suc215_year.GetHashCode());
       result = result * 397 ^ (suc215_smt == null ? 0 : suc215_smt.GetHashCode());
       result = result * 397 ^ (suc215_gubun == null ? 0 : suc215_gubun.GetHashCode());

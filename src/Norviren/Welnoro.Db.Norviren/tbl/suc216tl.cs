@@ -124,7 +124,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc216tl).GetHashCode();
       result = result * 397 ^ (suc216_year == null ? 0 : suc216_year.GetHashCode());
       result = result * 397 ^ (suc216_smt == null ? 0 : suc216_smt.GetHashCode());
       result = result * 397 ^ (suc216_card_gubun == null ? 0 : suc216_card_gubun.GetHashCode());

@@ -88,7 +88,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc217tl).GetHashCode();
       result = result * 397 ^ (suc217_card_gubun == null ? 0 : suc217_card_gubun.GetHashCode());
       result = result * 397 ^ (suc217_card_id == null ? 0 : suc217_card_id.GetHashCode());
       result = result * 397 ^ suc217_sys_dt.GetHashCode();

@@ -133,7 +133,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc218tl).GetHashCode();
       result = result * 397 ^ (suc218_year == null ? 0 : suc218_year.GetHashCode());
       result = result * 397 ^ (suc218_smt == null ? 0 : suc218_smt.GetHashCode());
       result = result * 397 ^ (suc218_gubun == null ? 0 : suc218_gubun.GetHashCode());

@@ -70,7 +70,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode()
     {
-      int result = GetType().GetHashCode();
+      int result = typeof(suc220tl).GetHashCode();
       result = result * 397 ^ (suc220_year == null ? 0 : suc220_year.GetHashCode());
       result = result * 397 ^ (suc220_smt == null ? 0 : suc220_smt.GetHashCode());
       result = result * 397 ^ (suc220_grad_div == null ? 0 : suc220_grad_div.GetHashCode());

@@ -279,7 +279,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge450tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge450_year == null ? 0 : this.sge450_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge450_smt == null ? 0 : this.sge450_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sge450_curi_num == null ? 0 : this.sge450_curi_num.GetHashCode());

@@ -79,7 +79,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge460tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge460_year == null ? 0 : this.sge460_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge460_smt == null ? 0 : this.sge460_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sge460_grad_div == null ? 0 : this.sge460_grad_div.GetHashCode());

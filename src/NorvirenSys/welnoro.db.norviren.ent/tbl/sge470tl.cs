@@ -108,7 +108,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge470tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge470_year == null ? 0 : this.sge470_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge470_smt == null ? 0 : this.sge470_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sge470_grad_div == null ? 0 : this.sge470_grad_div.GetHashCode());

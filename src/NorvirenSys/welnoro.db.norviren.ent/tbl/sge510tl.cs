@@ -94,7 +94,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge510tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge510_year == null ? 0 : this.sge510_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge510_grad_div == null ? 0 : this.sge510_grad_div.GetHashCode());
             hash = (hash * 397) ^ (this.sge510_dept_cd == null ? 0 : this.sge510_dept_cd.GetHashCode());

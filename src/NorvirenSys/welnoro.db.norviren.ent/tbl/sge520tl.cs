@@ -94,7 +94,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge520tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge520_grad_div == null ? 0 : this.sge520_grad_div.GetHashCode());
             hash = (hash * 397) ^ (this.sge520_dept_cd == null ? 0 : this.sge520_dept_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sge520_student_cd == null ? 0 : this.sge520_student_cd.GetHashCode());

@@ -86,7 +86,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge900tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge900_year == null ? 0 : this.sge900_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge900_smt == null ? 0 : this.sge900_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sge900_gubun_div == null ? 0 : this.sge900_gubun_div.GetHashCode());

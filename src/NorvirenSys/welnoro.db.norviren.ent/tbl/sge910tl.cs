@@ -83,7 +83,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sge910tl).GetHashCode();
             hash = (hash * 397) ^ (this.sge910_year == null ? 0 : this.sge910_year.GetHashCode());
             hash = (hash * 397) ^ (this.sge910_smt == null ? 0 : this.sge910_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sge910_gubun_div == null ? 0 : this.sge910_gubun_div.GetHashCode());

@@ -174,7 +174,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sgh010tl).GetHashCode();
             hash = (hash * 397) ^ (this.sgh010_student_cd == null ? 0 : this.sgh010_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sgh010_year == null ? 0 : this.sgh010_year.GetHashCode());
             hash = (hash * 397) ^ (this.sgh010_smt == null ? 0 : this.sgh010_smt.GetHashCode());

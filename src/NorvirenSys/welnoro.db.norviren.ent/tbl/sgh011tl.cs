@@ -124,7 +124,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sgh011tl).GetHashCode();
             hash = (hash * 397) ^ (this.sgh011_sys_dt == null ? 0 : this.sgh011_sys_dt.GetHashCode());
             hash = (hash * 397) ^ (this.sgh011_sys_tm == null ? 0 : this.sgh011_sys_tm.GetHashCode());
             hash = (hash * 397) ^ (this.sgh011_usr_id == null ? 0 : this.sgh011_usr_id.GetHashCode());

@@ -163,7 +163,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sgh020tl).GetHashCode();
             hash = (hash * 397) ^ (this.sgh020_student_cd == null ? 0 : this.sgh020_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sgh020_year == null ? 0 : this.sgh020_year.GetHashCode());
             hash = (hash * 397) ^ (this.sgh020_smt == null ? 0 : this.sgh020_smt.GetHashCode());

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sgh030tl).GetHashCode();
             hash = (hash * 397) ^ (this.sgh030_grade == null ? 0 : this.sgh030_grade.GetHashCode());
             hash = (hash * 397) ^ (this.sgh030_gubun == null ? 0 : this.sgh030_gubun.GetHashCode());
                    

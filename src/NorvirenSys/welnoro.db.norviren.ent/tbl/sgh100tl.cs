@@ -161,7 +161,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns></returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sgh100tl).GetHashCode();
             hash = (hash * 397) ^ (this.sgh100_student_cd == null ? 0 : this.sgh100_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sgh100_grad_div == null ? 0 : this.sgh100_grad_div.GetHashCode());
             hash = (hash * 397) ^ (this.sgh100_dept_cd == null ? 0 : this.sgh100_dept_cd.GetHashCode());

@@ -41,7 +41,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud600tl).GetHashCode ();
       result = 397 * result ^ (sud600_div == null ? 0 : sud600_div.GetHashCode ());
       result = 397 * result ^ (sud600_student_cd == null ? 0 : sud600_student_cd.GetHashCode ());
       return result;

@@ -45,7 +45,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud630tl).GetHashCode ();
       result = 397 * result ^ (sud630_div == null ? 0 : sud630_div.GetHashCode ());
       result = 397 * result ^ (sud630_consult_dt == null ? 0 : sud630_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud630_student_cd == null ? 0 : sud630_student_cd.GetHashCode ());

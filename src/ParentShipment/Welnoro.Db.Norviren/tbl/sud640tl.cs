@@ -83,7 +83,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud640tl).GetHashCode ();
       result = 397 * result ^ (sud640_consult_dt == null ? 0 : sud640_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud640_student_cd == null ? 0 : sud640_student_cd.GetHashCode ());
       return result;

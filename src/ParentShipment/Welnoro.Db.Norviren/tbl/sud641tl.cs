@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud641tl).GetHashCode ();
       result = 397 * result ^ (sud641_consult_dt == null ? 0 : sud641_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud641_student_cd == null ? 0 : sud641_student_cd.GetHashCode ());
       return result;

@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud642tl).GetHashCode ();
       result = 397 * result ^ (sud642_consult_dt == null ? 0 : sud642_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud642_student_cd == null ? 0 : sud642_student_cd.GetHashCode ());
       return result;

@@ -80,7 +80,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud643tl).GetHashCode ();
       result = 397 * result ^ (sud643_consult_dt == null ? 0 : sud643_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud643_student_cd == null ? 0 : sud643_student_cd.GetHashCode ());
       return result;

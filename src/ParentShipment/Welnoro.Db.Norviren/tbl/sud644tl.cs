@@ -98,7 +98,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud644tl).GetHashCode ();
       result = 397 * result ^ (sud644_consult_dt == null ? 0 : sud644_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud644_student_cd == null ? 0 : sud644_student_cd.GetHashCode ());
       return result;

@@ -92,7 +92,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud646tl).GetHashCode ();
       result = 397 * result ^ (sud646_consult_dt == null ? 0 : sud646_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud646_student_cd == null ? 0 : sud646_student_cd.GetHashCode ());
       return result;

@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud647tl).GetHashCode ();
       result = 397 * result ^ (sud647_consult_dt == null ? 0 : sud647_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud647_student_cd == null ? 0 : sud647_student_cd.GetHashCode ());
       return result;

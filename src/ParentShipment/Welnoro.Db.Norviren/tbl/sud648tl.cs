@@ -98,7 +98,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud648tl).GetHashCode ();
       result = 397 * result ^ (sud648_consult_dt == null ? 0 : sud648_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud648_student_cd == null ? 0 : sud648_student_cd.GetHashCode ());
       return result;

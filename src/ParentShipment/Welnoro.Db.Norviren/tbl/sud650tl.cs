@@ -74,7 +74,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud650tl).GetHashCode ();
       result = 397 * result ^ (sud650_consult_dt == null ? 0 : sud650_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud650_student_cd == null ? 0 : sud650_student_cd.GetHashCode ());
       return result;

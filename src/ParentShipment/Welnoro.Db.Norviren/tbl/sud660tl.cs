@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud660tl).GetHashCode ();
       result = 397 * result ^ (sud660_consult_dt == null ? 0 : sud660_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud660_student_cd == null ? 0 : sud660_student_cd.GetHashCode ());
       return result;

@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud661tl).GetHashCode ();
       result = 397 * result ^ (sud661_consult_dt == null ? 0 : sud661_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud661_student_cd == null ? 0 : sud661_student_cd.GetHashCode ());
       result = 397 * result ^ (sud661_year == null ? 0 : sud661_year.GetHashCode ());

@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud670tl).GetHashCode ();
       result = 397 * result ^ (sud670_consult_dt == null ? 0 : sud670_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud670_student_cd == null ? 0 : sud670_student_cd.GetHashCode ());
       return result;

@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 
     public override int GetHashCode ()
     {
-      int result = GetType().GetHashCode ();
+      int result = typeof(sud680tl).GetHashCode ();
       result = 397 * result ^ (sud680_consult_dt == null ? 0 : sud680_consult_dt.GetHashCode ());
       result = 397 * result ^ (sud680_student_cd == null ? 0 : sud680_student_cd.GetHashCode ());
       return result;

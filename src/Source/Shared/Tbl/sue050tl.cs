@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue050tl).GetHashCode();
             hash = (hash * 397) ^ (sue050_year == null ? 0 : sue050_year.GetHashCode());
             hash = (hash * 397) ^ (sue050_teach_tp == null ? 0 : sue050_teach_tp.GetHashCode());
             hash = (hash * 397) ^ (sue050_dept_cd == null ? 0 : sue050_dept_cd.GetHashCode());

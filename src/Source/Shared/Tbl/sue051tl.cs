@@ -210,7 +210,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue051tl).GetHashCode();
             hash = (hash * 397) ^ (sue051_year == null ? 0 : sue051_year.GetHashCode());
             hash = (hash * 397) ^ (sue051_dept_cd == null ? 0 : sue051_dept_cd.GetHashCode());
             hash = (hash * 397) ^ (sue051_com_year == null ? 0 : sue051_com_year.GetHashCode());

@@ -114,7 +114,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue053tl).GetHashCode();
             hash = (hash * 397) ^ (sue053_year == null ? 0 : sue053_year.GetHashCode());
             hash = (hash * 397) ^ (sue053_dept_cd == null ? 0 : sue053_dept_cd.GetHashCode());
             hash = (hash * 397) ^ (sue053_com_year == null ? 0 : sue053_com_year.GetHashCode());

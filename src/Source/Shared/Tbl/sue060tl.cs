@@ -64,7 +64,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue060tl).GetHashCode();
             hash = (hash * 397) ^ (sue060_year == null ? 0 : sue060_year.GetHashCode());
             hash = (hash * 397) ^ (sue060_dept_cd == null ? 0 : sue060_dept_cd.GetHashCode());
             hash = (hash * 397) ^ (sue060_comdiv_cd == null ? 0 : sue060_comdiv_cd.GetHashCode());

@@ -89,7 +89,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue061tl).GetHashCode();
             hash = (hash * 397) ^ (sue061_year == null ? 0 : sue061_year.GetHashCode());
             hash = (hash * 397) ^ (sue061_college_cd == null ? 0 : sue061_college_cd.GetHashCode());
             hash = (hash * 397) ^ (sue061_comdiv_cd == null ? 0 : sue061_comdiv_cd.GetHashCode());

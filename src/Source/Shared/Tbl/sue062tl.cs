@@ -65,7 +65,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue062tl).GetHashCode();
             hash = (hash * 397) ^ (sue062_start_year == null ? 0 : sue062_start_year.GetHashCode());
             hash = (hash * 397) ^ (sue062_end_year == null ? 0 : sue062_end_year.GetHashCode());
             hash = (hash * 397) ^ (sue062_mcomdiv_cd == null ? 0 : sue062_mcomdiv_cd.GetHashCode());

@@ -81,7 +81,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue063tl).GetHashCode();
             hash = (hash * 397) ^ (sue063_year == null ? 0 : sue063_year.GetHashCode());
             hash = (hash * 397) ^ (sue063_seq.GetHashCode());
             return hash;

@@ -58,7 +58,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue070tl).GetHashCode();
             hash = (hash * 397) ^ (sue070_year == null ? 0 : sue070_year.GetHashCode());
             hash = (hash * 397) ^ (sue070_curi_num == null ? 0 : sue070_curi_num.GetHashCode());
             hash = (hash * 397) ^ (sue070_pre_curi == null ? 0 : sue070_pre_curi.GetHashCode());

@@ -324,7 +324,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue100tl).GetHashCode();
             hash = (hash * 397) ^ (sue100_year == null ? 0 : sue100_year.GetHashCode());
             hash = (hash * 397) ^ (sue100_smt == null ? 0 : sue100_smt.GetHashCode());
             hash = (hash * 397) ^ (sue100_grad_div == null ? 0 : sue100_grad_div.GetHashCode());

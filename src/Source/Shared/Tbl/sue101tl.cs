@@ -97,7 +97,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue101tl).GetHashCode();
             hash = (hash * 397) ^ (sue101_year == null ? 0 : sue101_year.GetHashCode());
             hash = (hash * 397) ^ (sue101_smt == null ? 0 : sue101_smt.GetHashCode());
             hash = (hash * 397) ^ (sue101_curi_num == null ? 0 : sue101_curi_num.GetHashCode());

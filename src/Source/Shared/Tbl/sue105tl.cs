@@ -109,7 +109,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue105tl).GetHashCode();
             hash = (hash * 397) ^ (sue105_year == null ? 0 : sue105_year.GetHashCode());
             hash = (hash * 397) ^ (sue105_smt == null ? 0 : sue105_smt.GetHashCode());
             hash = (hash * 397) ^ (sue105_curi_num == null ? 0 : sue105_curi_num.GetHashCode());

@@ -169,7 +169,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sue110tl).GetHashCode();
             hash = (hash * 397) ^ (sue110_year == null ? 0 : sue110_year.GetHashCode());
             hash = (hash * 397) ^ (sue110_smt == null ? 0 : sue110_smt.GetHashCode());
             hash = (hash * 397) ^ (sue110_grad_div == null ? 0 : sue110_grad_div.GetHashCode());

@@ -80,7 +80,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud060tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud060_year == null ? 0 : this.sud060_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud060_select_div == null ? 0 : this.sud060_select_div.GetHashCode());
             hash = (hash * 397) ^ (this.sud060_student_cd == null ? 0 : this.sud060_student_cd.GetHashCode());

@@ -43,7 +43,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud070tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud070_year == null ? 0 : this.sud070_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud070_smt == null ? 0 : this.sud070_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sud070_div == null ? 0 : this.sud070_div.GetHashCode());

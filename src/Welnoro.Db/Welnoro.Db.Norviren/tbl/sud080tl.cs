@@ -28,7 +28,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud080tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud080_div == null ? 0 : this.sud080_div.GetHashCode());
             hash = (hash * 397) ^ (this.sud080_tp == null ? 0 : this.sud080_tp.GetHashCode());
             return hash;

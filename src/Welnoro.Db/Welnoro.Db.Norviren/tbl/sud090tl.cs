@@ -103,7 +103,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud090tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud090_year == null ? 0 : this.sud090_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud090_smt == null ? 0 : this.sud090_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sud090_dept_cd == null ? 0 : this.sud090_dept_cd.GetHashCode());

@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud110tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud110_dept_cd == null ? 0 : this.sud110_dept_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud110_apply_year.GetHashCode());
             return hash;

@@ -41,7 +41,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud120tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud120_student_cd == null ? 0 : this.sud120_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud120_game_nm == null ? 0 : this.sud120_game_nm.GetHashCode());
             return hash;

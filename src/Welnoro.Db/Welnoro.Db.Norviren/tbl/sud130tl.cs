@@ -39,7 +39,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud130tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud130_student_cd == null ? 0 : this.sud130_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud130_cnl_reason == null ? 0 : this.sud130_cnl_reason.GetHashCode());
             return hash;

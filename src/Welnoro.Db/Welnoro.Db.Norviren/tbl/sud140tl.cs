@@ -25,7 +25,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud140tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud140_year == null ? 0 : this.sud140_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud140_student_cd == null ? 0 : this.sud140_student_cd.GetHashCode());
             return hash;

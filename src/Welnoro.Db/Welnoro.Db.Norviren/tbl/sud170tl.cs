@@ -47,7 +47,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud170tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud170_year == null ? 0 : this.sud170_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud170_div == null ? 0 : this.sud170_div.GetHashCode());
             hash = (hash * 397) ^ (this.sud170_survey_gubun == null ? 0 : this.sud170_survey_gubun.GetHashCode());

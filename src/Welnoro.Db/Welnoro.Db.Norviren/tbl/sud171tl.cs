@@ -37,7 +37,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud171tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud171_year == null ? 0 : this.sud171_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud171_div == null ? 0 : this.sud171_div.GetHashCode());
             hash = (hash * 397) ^ (this.sud171_student_cd == null ? 0 : this.sud171_student_cd.GetHashCode());

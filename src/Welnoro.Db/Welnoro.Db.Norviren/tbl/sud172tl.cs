@@ -37,7 +37,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud172tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud172_year == null ? 0 : this.sud172_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud172_div == null ? 0 : this.sud172_div.GetHashCode());
             hash = (hash * 397) ^ (this.sud172_student_cd == null ? 0 : this.sud172_student_cd.GetHashCode());

@@ -30,7 +30,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud190tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud190_student_cd == null ? 0 : this.sud190_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud190_idcard_cnt.GetHashCode());
             hash = (hash * 397) ^ (this.sud190_rf_serial == null ? 0 : this.sud190_rf_serial.GetHashCode());

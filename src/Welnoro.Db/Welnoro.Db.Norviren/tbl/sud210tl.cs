@@ -56,7 +56,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud210tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud210_user_id == null ? 0 : this.sud210_user_id.GetHashCode());
             hash = (hash * 397) ^ (this.sud210_pgm_id == null ? 0 : this.sud210_pgm_id.GetHashCode());
             hash = (hash * 397) ^ (this.sud210_run_dt == null ? 0 : this.sud210_run_dt.GetHashCode());

@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud250tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud250_student_cd == null ? 0 : this.sud250_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud250_chg_dt.GetHashCode());
             return hash;

@@ -22,7 +22,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud251tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud251_student_cd == null ? 0 : this.sud251_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud251_grad_div == null ? 0 : this.sud251_grad_div.GetHashCode());
             return hash;

@@ -27,7 +27,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud252tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud252_student_cd == null ? 0 : this.sud252_student_cd.GetHashCode());
             hash = (hash * 397) ^ (this.sud252_grad_div == null ? 0 : this.sud252_grad_div.GetHashCode());
             return hash;

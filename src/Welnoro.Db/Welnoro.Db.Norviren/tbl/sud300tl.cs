@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud300tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud300_year == null ? 0 : this.sud300_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud300_smt == null ? 0 : this.sud300_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sud300_problem_num.GetHashCode());

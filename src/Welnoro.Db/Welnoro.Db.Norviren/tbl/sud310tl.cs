@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            var hash = this.GetType().GetHashCode();
+            var hash = typeof(sud310tl).GetHashCode();
             hash = (hash * 397) ^ (this.sud310_year == null ? 0 : this.sud310_year.GetHashCode());
             hash = (hash * 397) ^ (this.sud310_smt == null ? 0 : this.sud310_smt.GetHashCode());
             hash = (hash * 397) ^ (this.sud310_student_cd == null ? 0 : this.sud310_student_cd.GetHashCode());

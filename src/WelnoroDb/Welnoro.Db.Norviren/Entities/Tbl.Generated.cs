@@ -109,7 +109,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps330tl).GetHashCode();
             unchecked 
             {
             
@@ -176,7 +176,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps400tl).GetHashCode();
             unchecked 
             {
             
@@ -242,7 +242,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps410tl).GetHashCode();
             unchecked 
             {
             
@@ -299,7 +299,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps420tl).GetHashCode();
             unchecked 
             {
             
@@ -360,7 +360,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps430tl).GetHashCode();
             unchecked 
             {
             
@@ -420,7 +420,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps431tl).GetHashCode();
             unchecked 
             {
             
@@ -483,7 +483,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps500tl).GetHashCode();
             unchecked 
             {
             
@@ -544,7 +544,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wps600tl).GetHashCode();
             unchecked 
             {
             
@@ -634,7 +634,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt010tl).GetHashCode();
             unchecked 
             {
             
@@ -694,7 +694,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt011tl).GetHashCode();
             unchecked 
             {
             
@@ -768,7 +768,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt020tl).GetHashCode();
             unchecked 
             {
             
@@ -833,7 +833,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt030tl).GetHashCode();
             unchecked 
             {
             
@@ -902,7 +902,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt080tl).GetHashCode();
             unchecked 
             {
             
@@ -973,7 +973,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt090tl).GetHashCode();
             unchecked 
             {
             
@@ -1047,7 +1047,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt300tl).GetHashCode();
             unchecked 
             {
             
@@ -1112,7 +1112,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(wpt410tl).GetHashCode();
             unchecked 
             {
             

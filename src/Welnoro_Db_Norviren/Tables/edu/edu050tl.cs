@@ -127,7 +127,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(edu050tl).GetHashCode();
             ret = (ret * 397) ^ (this.edu050_room_num == null ? 0 : this.edu050_room_num.GetHashCode());
             ret = (ret * 397) ^ (this.edu050_work_dt == null ? 0 : this.edu050_work_dt.GetHashCode());
             ret = (ret * 397) ^ (this.edu050_class_time == null ? 0 : this.edu050_class_time.GetHashCode());

@@ -99,7 +99,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(edu100tl).GetHashCode();
             ret = (ret * 397) ^ (this.edu100_year == null ? 0 : this.edu100_year.GetHashCode());
             ret = (ret * 397) ^ (this.edu100_smt == null ? 0 : this.edu100_smt.GetHashCode());
             ret = (ret * 397) ^ (this.edu100_student_cd == null ? 0 : this.edu100_student_cd.GetHashCode());

@@ -162,7 +162,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(hmo010tl).GetHashCode();
             ret = (ret * 397) ^ (this.hmo010_campus == null ? 0 : this.hmo010_campus.GetHashCode());
             ret = (ret * 397) ^ (this.hmo010_base_ymd == null ? 0 : this.hmo010_base_ymd.GetHashCode());
             ret = (ret * 397) ^ this.hmo010_seq.GetHashCode();

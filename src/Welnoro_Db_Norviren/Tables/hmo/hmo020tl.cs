@@ -64,7 +64,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(hmo020tl).GetHashCode();
             ret = (ret * 397) ^ (this.hmo020_campus == null ? 0 : this.hmo020_campus.GetHashCode());
             ret = (ret * 397) ^ (this.hmo020_base_ymd == null ? 0 : this.hmo020_base_ymd.GetHashCode());
             ret = (ret * 397) ^ this.hmo020_seq.GetHashCode();

@@ -92,7 +92,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(hmo030tl).GetHashCode();
             ret = (ret * 397) ^ (this.hmo030_campus == null ? 0 : this.hmo030_campus.GetHashCode());
             ret = (ret * 397) ^ (this.hmo030_base_ymd == null ? 0 : this.hmo030_base_ymd.GetHashCode());
             ret = (ret * 397) ^ this.hmo030_seq.GetHashCode();

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(hmo040tl).GetHashCode();
             ret = (ret * 397) ^ (this.hmo040_campus == null ? 0 : this.hmo040_campus.GetHashCode());
             ret = (ret * 397) ^ (this.hmo040_cond == null ? 0 : this.hmo040_cond.GetHashCode());
             ret = (ret * 397) ^ (this.hmo040_treat == null ? 0 : this.hmo040_treat.GetHashCode());

@@ -109,7 +109,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr010tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr010_work_cd == null ? 0 : this.omr010_work_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr010_student_cd == null ? 0 : this.omr010_student_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr010_curi_num == null ? 0 : this.omr010_curi_num.GetHashCode());

@@ -168,7 +168,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr020tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr020_work_cd == null ? 0 : this.omr020_work_cd.GetHashCode());
             ret = (ret * 397) ^ this.omr020_work_dt.GetHashCode();
             ret = (ret * 397) ^ (this.omr020_curi_num == null ? 0 : this.omr020_curi_num.GetHashCode());

@@ -89,7 +89,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr050tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr050_work_cd == null ? 0 : this.omr050_work_cd.GetHashCode());
             ret = (ret * 397) ^ this.omr050_problem_num.GetHashCode();
             return ret;

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr060tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr060_work_cd == null ? 0 : this.omr060_work_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr060_student_cd == null ? 0 : this.omr060_student_cd.GetHashCode());
             ret = (ret * 397) ^ this.omr060_problem_num.GetHashCode();

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr061tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr061_work_cd == null ? 0 : this.omr061_work_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr061_student_cd == null ? 0 : this.omr061_student_cd.GetHashCode());
             ret = (ret * 397) ^ this.omr061_problem_num.GetHashCode();

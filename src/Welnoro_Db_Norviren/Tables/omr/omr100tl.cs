@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(omr100tl).GetHashCode();
             ret = (ret * 397) ^ (this.omr100_work_cd == null ? 0 : this.omr100_work_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr100_student_cd == null ? 0 : this.omr100_student_cd.GetHashCode());
             ret = (ret * 397) ^ (this.omr100_upload_org == null ? 0 : this.omr100_upload_org.GetHashCode());

@@ -188,7 +188,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(sga001tl).GetHashCode();
             ret = (ret * 397) ^ (this.sga001_year == null ? 0 : this.sga001_year.GetHashCode());
             ret = (ret * 397) ^ (this.sga001_smt == null ? 0 : this.sga001_smt.GetHashCode());
             ret = (ret * 397) ^ (this.sga001_grad_div == null ? 0 : this.sga001_grad_div.GetHashCode());

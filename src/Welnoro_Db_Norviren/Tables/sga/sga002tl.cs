@@ -156,7 +156,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(sga002tl).GetHashCode();
             ret = (ret * 397) ^ (this.sga002_year == null ? 0 : this.sga002_year.GetHashCode());
             ret = (ret * 397) ^ (this.sga002_smt == null ? 0 : this.sga002_smt.GetHashCode());
             ret = (ret * 397) ^ (this.sga002_dept_cd == null ? 0 : this.sga002_dept_cd.GetHashCode());

@@ -157,7 +157,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(sga003tl).GetHashCode();
             ret = (ret * 397) ^ (this.sga003_year == null ? 0 : this.sga003_year.GetHashCode());
             ret = (ret * 397) ^ (this.sga003_smt == null ? 0 : this.sga003_smt.GetHashCode());
             ret = (ret * 397) ^ (this.sga003_grad_div == null ? 0 : this.sga003_grad_div.GetHashCode());

@@ -145,7 +145,7 @@ namespace Welnoro.Db.Norviren.tbl
 
         public override int GetHashCode()
         {
-            int ret = this.GetType().GetHashCode();
+            int ret = typeof(sms010tl).GetHashCode();
             ret = (ret * 397) ^ (this.sms010_dept_cd == null ? 0 : this.sms010_dept_cd.GetHashCode());
             ret = (ret * 397) ^ (this.sms010_dept_phone == null ? 0 : this.sms010_dept_phone.GetHashCode());
             ret = (ret * 397) ^ (this.sms010_user_nm == null ? 0 : this.sms010_user_nm.GetHashCode());

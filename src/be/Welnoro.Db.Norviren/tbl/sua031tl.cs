@@ -773,7 +773,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua031tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua030_year == null ? 0 : sua030_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua030_seat_num == null ? 0 : sua030_seat_num.GetHashCode());
 			return hashCode;

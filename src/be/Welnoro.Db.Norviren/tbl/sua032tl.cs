@@ -43,7 +43,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua032tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua032_year == null ? 0 : sua032_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua032_seat_num == null ? 0 : sua032_seat_num.GetHashCode());
 			return hashCode;

@@ -69,7 +69,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua033tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua033_year == null ? 0 : sua033_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua033_smt == null ? 0 : sua033_smt.GetHashCode());
 			hashCode = (hashCode * 397) ^ sua033_seq.GetHashCode();

@@ -38,7 +38,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua034tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua034_year == null ? 0 : sua034_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua034_student_cd == null ? 0 : sua034_student_cd.GetHashCode());
 			return hashCode;

@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua035tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua035_year == null ? 0 : sua035_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua035_seat_num == null ? 0 : sua035_seat_num.GetHashCode());
 			return hashCode;

@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua040tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua040_div == null ? 0 : sua040_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua040_mjr_div == null ? 0 : sua040_mjr_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ sua040_rank.GetHashCode();

@@ -71,7 +71,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua041tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua041_div == null ? 0 : sua041_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua041_mjr_div == null ? 0 : sua041_mjr_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ sua041_rank.GetHashCode();

@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua042tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua042_year == null ? 0 : sua042_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua042_div == null ? 0 : sua042_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua042_mjr_div == null ? 0 : sua042_mjr_div.GetHashCode());

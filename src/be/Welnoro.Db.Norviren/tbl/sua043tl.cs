@@ -55,7 +55,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua043tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua043_year == null ? 0 : sua043_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua043_select_div == null ? 0 : sua043_select_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua043_div == null ? 0 : sua043_div.GetHashCode());

@@ -310,7 +310,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua047tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua047_year == null ? 0 : sua047_year.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua047_div == null ? 0 : sua047_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua047_select_div == null ? 0 : sua047_select_div.GetHashCode());

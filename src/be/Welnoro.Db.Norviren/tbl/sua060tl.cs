@@ -64,7 +64,7 @@ namespace Welnoro.Db.Norviren.tbl
 		}
 		public override int GetHashCode()
 		{
-			int hashCode = GetType().GetHashCode();
+			int hashCode = typeof(sua060tl).GetHashCode();
 			hashCode = (hashCode * 397) ^ (sua060_sbj == null ? 0 : sua060_sbj.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua060_itv_div == null ? 0 : sua060_itv_div.GetHashCode());
 			hashCode = (hashCode * 397) ^ (sua060_staffid_num1 == null ? 0 : sua060_staffid_num1.GetHashCode());

@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd010tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd010_college_cd == null ? 0 : cmd010_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd010_year == null ? 0 : cmd010_year.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd010_smt == null ? 0 : cmd010_smt.GetHashCode());

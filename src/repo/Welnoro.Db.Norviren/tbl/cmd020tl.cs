@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd020tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd020_college_cd == null ? 0 : cmd020_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd020_id == null ? 0 : cmd020_id.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd020_year == null ? 0 : cmd020_year.GetHashCode());

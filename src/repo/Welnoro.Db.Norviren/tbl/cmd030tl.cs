@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd030tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd030_college_cd == null ? 0 : cmd030_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd030_div == null ? 0 : cmd030_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd030_id == null ? 0 : cmd030_id.GetHashCode());

@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd040tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd040_college_cd == null ? 0 : cmd040_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd040_year == null ? 0 : cmd040_year.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd040_div == null ? 0 : cmd040_div.GetHashCode());

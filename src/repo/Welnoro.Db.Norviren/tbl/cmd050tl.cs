@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd050tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd050_college_cd == null ? 0 : cmd050_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd050_div == null ? 0 : cmd050_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd050_year == null ? 0 : cmd050_year.GetHashCode());

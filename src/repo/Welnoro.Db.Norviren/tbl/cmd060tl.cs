@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd060tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd060_college_cd == null ? 0 : cmd060_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd060_div == null ? 0 : cmd060_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd060_id == null ? 0 : cmd060_id.GetHashCode());

@@ -33,7 +33,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd070tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd070_college_cd == null ? 0 : cmd070_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd070_div == null ? 0 : cmd070_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd070_id == null ? 0 : cmd070_id.GetHashCode());

@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd080tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd080_college_cd == null ? 0 : cmd080_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd080_div == null ? 0 : cmd080_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd080_id == null ? 0 : cmd080_id.GetHashCode());

@@ -26,7 +26,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(cmd090tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (cmd090_college_cd == null ? 0 : cmd090_college_cd.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd090_div == null ? 0 : cmd090_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (cmd090_id == null ? 0 : cmd090_id.GetHashCode());

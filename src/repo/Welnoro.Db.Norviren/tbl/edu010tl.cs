@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(edu010tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (edu010_room_num == null ? 0 : edu010_room_num.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu010_id_div == null ? 0 : edu010_id_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu010_student_cd == null ? 0 : edu010_student_cd.GetHashCode());

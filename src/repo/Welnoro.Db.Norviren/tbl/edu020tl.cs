@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(edu020tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (edu020_room_num == null ? 0 : edu020_room_num.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu020_id_div == null ? 0 : edu020_id_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu020_student_cd == null ? 0 : edu020_student_cd.GetHashCode());

@@ -34,7 +34,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(edu030tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (edu030_id_div == null ? 0 : edu030_id_div.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu030_dpt_nm == null ? 0 : edu030_dpt_nm.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu030_student_cd == null ? 0 : edu030_student_cd.GetHashCode());

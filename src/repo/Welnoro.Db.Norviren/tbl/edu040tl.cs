@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(edu040tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (edu040_room_num == null ? 0 : edu040_room_num.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu040_year == null ? 0 : edu040_year.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu040_month == null ? 0 : edu040_month.GetHashCode());

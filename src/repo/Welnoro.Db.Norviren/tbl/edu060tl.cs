@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl {
 
 		public override int GetHashCode() {
 			unchecked {
-				var hashCode = GetType().GetHashCode();
+				var hashCode = typeof(edu060tl).GetHashCode();
 				hashCode = (hashCode * 397) ^ (edu060_room_num == null ? 0 : edu060_room_num.GetHashCode());
 				hashCode = (hashCode * 397) ^ (edu060_print_dt.GetHashCode());
 

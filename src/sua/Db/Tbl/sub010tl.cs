@@ -62,7 +62,7 @@ namespace Welnoro.Db.Norviren.tbl
 		
 		public override int GetHashCode()
 		{
-			var hashCode = GetType ().GetHashCode ();
+			var hashCode = typeof (sub010tl).GetHashCode ();
 	        hashCode = (hashCode * 397) ^ (sub010_scholar_div == null ? 0 : sub010_scholar_div.GetHashCode());
 	        hashCode = (hashCode * 397) ^ (sub010_scholar_cd == null ? 0 : sub010_scholar_cd.GetHashCode());
 			return hashCode;

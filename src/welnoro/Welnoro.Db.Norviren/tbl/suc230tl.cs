@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(suc230tl).GetHashCode();
             hash = (hash * 397) ^ (suc230_year == null ?0:suc230_year.GetHashCode());
             hash = (hash * 397) ^ (suc230_smt == null ?0:suc230_smt.GetHashCode());
             hash = (hash * 397) ^ (suc230_bank_cd == null ?0:suc230_bank_cd.GetHashCode());

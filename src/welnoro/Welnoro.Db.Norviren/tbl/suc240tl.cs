@@ -63,7 +63,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(suc240tl).GetHashCode();
             hash = (hash * 397) ^ (suc240_year == null ?0:suc240_year.GetHashCode());
             hash = (hash * 397) ^ (suc240_smt == null ?0:suc240_smt.GetHashCode());
             hash = (hash * 397) ^ (suc240_gubun == null ?0:suc240_gubun.GetHashCode());

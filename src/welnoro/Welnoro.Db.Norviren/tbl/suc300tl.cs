@@ -450,7 +450,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(suc300tl).GetHashCode();
             hash = (hash * 397) ^ (suc300_year == null ?0:suc300_year.GetHashCode());
             hash = (hash * 397) ^ (suc300_smt == null ?0:suc300_smt.GetHashCode());
             hash = (hash * 397) ^ (suc300_div == null ?0:suc300_div.GetHashCode());

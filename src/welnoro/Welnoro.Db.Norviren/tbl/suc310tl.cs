@@ -353,7 +353,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(suc310tl).GetHashCode();
             hash = (hash * 397) ^ (suc310_year == null ?0:suc310_year.GetHashCode());
             hash = (hash * 397) ^ (suc310_smt == null ?0:suc310_smt.GetHashCode());
             hash = (hash * 397) ^ (suc310_div == null ?0:suc310_div.GetHashCode());

@@ -45,7 +45,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sud011tl).GetHashCode();
             hash = (hash * 397) ^ (sud011_student_cd == null ?0:sud011_student_cd.GetHashCode());
             hash = (hash * 397) ^ (sud011_gbcard_num == null ?0:sud011_gbcard_num.GetHashCode());
 

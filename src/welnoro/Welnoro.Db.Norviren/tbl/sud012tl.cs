@@ -110,7 +110,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sud012tl).GetHashCode();
             hash = (hash * 397) ^ (sud012_student_cd == null ?0:sud012_student_cd.GetHashCode());
             hash = (hash * 397) ^ (sud012_etc1 == null ?0:sud012_etc1.GetHashCode());
             hash = (hash * 397) ^ (sud012_etc2 == null ?0:sud012_etc2.GetHashCode());

@@ -111,7 +111,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sud016tl).GetHashCode();
             hash = (hash * 397) ^ (sud016_year == null ?0:sud016_year.GetHashCode());
             hash = (hash * 397) ^ (sud016_smt == null ?0:sud016_smt.GetHashCode());
             hash = (hash * 397) ^ (sud016_cnt == null ?0:sud016_cnt.GetHashCode());

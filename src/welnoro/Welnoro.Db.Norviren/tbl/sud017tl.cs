@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sud017tl).GetHashCode();
             hash = (hash * 397) ^ (sud017_student_cd == null ?0:sud017_student_cd.GetHashCode());
             hash = (hash * 397) ^ sud017_chg_dt.GetHashCode();
 

@@ -106,7 +106,7 @@ namespace Welnoro.Db.Norviren.tbl {
         }
 
         public override int GetHashCode() {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sud022tl).GetHashCode();
             hash = (hash * 397) ^ (sud022_year == null ?0:sud022_year.GetHashCode());
             hash = (hash * 397) ^ (sud022_smt == null ?0:sud022_smt.GetHashCode());
             hash = (hash * 397) ^ (sud022_event_cd == null ?0:sud022_event_cd.GetHashCode());

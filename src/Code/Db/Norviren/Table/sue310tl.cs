@@ -100,7 +100,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue310tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue310_year==null)?0:sue310_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue310_smt==null)?0:sue310_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue310_curi_num==null)?0:sue310_curi_num.GetHashCode());

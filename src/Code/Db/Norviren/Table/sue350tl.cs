@@ -174,7 +174,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue350tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue350_year==null)?0:sue350_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue350_smt==null)?0:sue350_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue350_curi_num==null)?0:sue350_curi_num.GetHashCode());

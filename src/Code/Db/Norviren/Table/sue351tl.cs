@@ -200,7 +200,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue351tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue351_year==null)?0:sue351_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue351_smt==null)?0:sue351_smt.GetHashCode());
 			hash = (hash * 397) ^ sue351_sys_dt.GetHashCode();

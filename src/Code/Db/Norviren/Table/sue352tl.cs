@@ -134,7 +134,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue352tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue352_year==null)?0:sue352_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue352_smt==null)?0:sue352_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue352_curi_num==null)?0:sue352_curi_num.GetHashCode());

@@ -77,7 +77,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue355tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue355_curi_num==null)?0:sue355_curi_num.GetHashCode());
 			hash = (hash * 397) ^ ((sue355_grad_div==null)?0:sue355_grad_div.GetHashCode());
 			hash = (hash * 397) ^ ((sue355_cert_nm==null)?0:sue355_cert_nm.GetHashCode());

@@ -115,7 +115,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue360tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue360_year==null)?0:sue360_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue360_smt==null)?0:sue360_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue360_curi_num==null)?0:sue360_curi_num.GetHashCode());

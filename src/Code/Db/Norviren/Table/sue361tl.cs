@@ -136,7 +136,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue361tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue361_year==null)?0:sue361_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue361_smt==null)?0:sue361_smt.GetHashCode());
 			hash = (hash * 397) ^ sue361_sys_dt.GetHashCode();

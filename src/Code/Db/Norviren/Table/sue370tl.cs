@@ -92,7 +92,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue370tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue370_year==null)?0:sue370_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue370_smt==null)?0:sue370_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue370_dept_cd==null)?0:sue370_dept_cd.GetHashCode());

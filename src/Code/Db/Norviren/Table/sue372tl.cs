@@ -127,7 +127,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue372tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue372_year==null)?0:sue372_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue372_smt==null)?0:sue372_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue372_dept_cd==null)?0:sue372_dept_cd.GetHashCode());

@@ -115,7 +115,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue375tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue375_year==null)?0:sue375_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue375_smt==null)?0:sue375_smt.GetHashCode());
 			hash = (hash * 397) ^ ((sue375_gbn==null)?0:sue375_gbn.GetHashCode());

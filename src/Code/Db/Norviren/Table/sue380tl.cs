@@ -91,7 +91,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue380tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue380_dept_cd==null)?0:sue380_dept_cd.GetHashCode());
 			hash = (hash * 397) ^ ((sue380_pgm_cd==null)?0:sue380_pgm_cd.GetHashCode());
 			hash = (hash * 397) ^ sue380_add_dt.GetHashCode();

@@ -97,7 +97,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode() 
 		{
-			var hash = GetType().GetHashCode();
+			var hash = typeof(sue381tl).GetHashCode();
 			hash = (hash * 397) ^ ((sue381_year==null)?0:sue381_year.GetHashCode());
 			hash = (hash * 397) ^ ((sue381_dept_cd==null)?0:sue381_dept_cd.GetHashCode());
 			hash = (hash * 397) ^ ((sue381_pgm_cd==null)?0:sue381_pgm_cd.GetHashCode());

@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua070tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua070_year == null ? 0 : this.sua070_year.GetHashCode());

@@ -90,7 +90,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua080tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua080_year_from == null ? 0 : this.sua080_year_from.GetHashCode());

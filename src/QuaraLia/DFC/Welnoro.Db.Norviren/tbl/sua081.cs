@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua081tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua081_div == null ? 0 : this.sua081_div.GetHashCode());

@@ -84,7 +84,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua090tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua090_sbj_gbn == null ? 0 : this.sua090_sbj_gbn.GetHashCode());

@@ -198,7 +198,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua110tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua110_entexam_cd == null ? 0 : this.sua110_entexam_cd.GetHashCode());

@@ -282,7 +282,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua120tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua120_year == null ? 0 : this.sua120_year.GetHashCode());

@@ -330,7 +330,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua121tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua121_year == null ? 0 : this.sua121_year.GetHashCode());

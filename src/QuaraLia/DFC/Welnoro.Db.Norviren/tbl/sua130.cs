@@ -156,7 +156,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua130tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua130_year == null ? 0 : this.sua130_year.GetHashCode());

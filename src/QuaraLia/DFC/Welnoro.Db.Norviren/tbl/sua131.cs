@@ -102,7 +102,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua131tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua131_year == null ? 0 : this.sua131_year.GetHashCode());

@@ -120,7 +120,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua140tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua140_year == null ? 0 : this.sua140_year.GetHashCode());

@@ -222,7 +222,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua141tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua141_year == null ? 0 : this.sua141_year.GetHashCode());

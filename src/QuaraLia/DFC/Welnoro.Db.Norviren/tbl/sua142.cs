@@ -192,7 +192,7 @@ namespace Welnoro.Db.Norviren.tbl
         {
             unchecked
             {
-                int result = this.GetType().GetHashCode();
+                int result = typeof(sua142tl).GetHashCode();
 
 
                 result = (result * 397) ^ (this.sua142_year == null ? 0 : this.sua142_year.GetHashCode());

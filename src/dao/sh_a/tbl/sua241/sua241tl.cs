@@ -81,7 +81,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua241tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua241_year        == null ? 0 : sua241_year.GetHashCode());

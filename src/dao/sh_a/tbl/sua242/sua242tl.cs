@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl
         /// <returns>키값</returns>
         public override int GetHashCode()
         {
-            int hash = GetType().GetHashCode();
+            int hash = typeof(sua242tl).GetHashCode();
             
             // 년도
             hash = (hash * 397) ^ (sua242_year        == null ? 0 : sua242_year.GetHashCode());

@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(suk130tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.suk130_year == null ? 0 : this.suk130_year.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.suk130_smt == null ? 0 : this.suk130_smt.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.suk130_student_cd == null ? 0 : this.suk130_student_cd.GetHashCode());

@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(suk210tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.suk200_license_gbn == null ? 0 : this.suk200_license_gbn.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.suk200_student_cd == null ? 0 : this.suk200_student_cd.GetHashCode());
 			return hashcode;

@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(suk300tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.suk300_year == null ? 0 : this.suk300_year.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.suk300_smt == null ? 0 : this.suk300_smt.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.suk300_student_cd == null ? 0 : this.suk300_student_cd.GetHashCode());

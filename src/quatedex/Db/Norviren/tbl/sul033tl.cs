@@ -32,7 +32,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(sul033tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ this.sul033_receipt_no.GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.sul033_student_cd == null ? 0 : this.sul033_student_cd.GetHashCode());
 			return hashcode;

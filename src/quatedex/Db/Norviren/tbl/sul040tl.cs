@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(sul040tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ this.sul040_receipt_no.GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.sul040_student_cd == null ? 0 : this.sul040_student_cd.GetHashCode());
 			return hashcode;

@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(sul051tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ this.sul051_receipt_no.GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.sul051_recruit_dept == null ? 0 : this.sul051_recruit_dept.GetHashCode());
 			return hashcode;

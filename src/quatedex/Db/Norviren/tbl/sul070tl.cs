@@ -27,7 +27,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(sul070tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ this.sul070_receipt_no.GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.sul070_student_cd == null ? 0 : this.sul070_student_cd.GetHashCode());
 			return hashcode;

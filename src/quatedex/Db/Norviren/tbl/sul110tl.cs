@@ -98,7 +98,7 @@ namespace Welnoro.Db.Norviren.tbl
 			
 		public override int GetHashCode()
 			{
-			int hashcode = GetType().GetHashCode();
+			int hashcode = typeof(sul110tl).GetHashCode();
 			hashcode = (hashcode * 397) ^ (this.sul110_year == null ? 0 : this.sul110_year.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.sul110_div == null ? 0 : this.sul110_div.GetHashCode());
 			hashcode = (hashcode * 397) ^ (this.sul110_student_cd == null ? 0 : this.sul110_student_cd.GetHashCode());

@@ -62,7 +62,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud023tl).GetHashCode();
             rt = rt * 397 ^ (this.sud023_year == null ? 0 : this.sud023_year.GetHashCode());
             rt = rt * 397 ^ (this.sud023_smt == null ? 0 : this.sud023_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud023_event_cd == null ? 0 : this.sud023_event_cd.GetHashCode());

@@ -270,7 +270,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud030tl).GetHashCode();
             rt = rt * 397 ^ (this.sud030_student_cd == null ? 0 : this.sud030_student_cd.GetHashCode());
             rt = rt * 397 ^ this.sud030_chg_dt.GetHashCode();
             rt = rt * 397 ^ this.sud030_seq.GetHashCode();

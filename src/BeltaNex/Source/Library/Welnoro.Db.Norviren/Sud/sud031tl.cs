@@ -140,7 +140,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud031tl).GetHashCode();
             rt = rt * 397 ^ (this.sud031_student_cd == null ? 0 : this.sud031_student_cd.GetHashCode());
             rt = rt * 397 ^ this.sud031_chg_dt.GetHashCode();
             rt = rt * 397 ^ this.sud031_seq.GetHashCode();

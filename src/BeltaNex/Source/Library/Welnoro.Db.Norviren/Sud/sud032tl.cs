@@ -192,7 +192,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud032tl).GetHashCode();
             rt = rt * 397 ^ (this.sud032_year == null ? 0 : this.sud032_year.GetHashCode());
             rt = rt * 397 ^ (this.sud032_smt == null ? 0 : this.sud032_smt.GetHashCode());
             rt = rt * 397 ^ this.sud032_seq.GetHashCode();

@@ -67,7 +67,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud033tl).GetHashCode();
             rt = rt * 397 ^ (this.sud033_year == null ? 0 : this.sud033_year.GetHashCode());
             rt = rt * 397 ^ (this.sud033_smt == null ? 0 : this.sud033_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud033_student_cd == null ? 0 : this.sud033_student_cd.GetHashCode());

@@ -71,7 +71,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud035tl).GetHashCode();
             rt = rt * 397 ^ (this.sud035_student_cd == null ? 0 : this.sud035_student_cd.GetHashCode());
             rt = rt * 397 ^ this.sud035_chg_dt.GetHashCode();
             rt = rt * 397 ^ (this.sud035_etc1 == null ? 0 : this.sud035_etc1.GetHashCode());

@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud036tl).GetHashCode();
             rt = rt * 397 ^ this.sud036_seq.GetHashCode();
             rt = rt * 397 ^ (this.sud036_id_num1 == null ? 0 : this.sud036_id_num1.GetHashCode());
             rt = rt * 397 ^ (this.sud036_id_num2 == null ? 0 : this.sud036_id_num2.GetHashCode());

@@ -72,7 +72,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud037tl).GetHashCode();
             rt = rt * 397 ^ (this.sud037_year == null ? 0 : this.sud037_year.GetHashCode());
             rt = rt * 397 ^ (this.sud037_smt == null ? 0 : this.sud037_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud037_student_cd == null ? 0 : this.sud037_student_cd.GetHashCode());

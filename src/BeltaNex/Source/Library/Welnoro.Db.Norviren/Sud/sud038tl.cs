@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud038tl).GetHashCode();
             rt = rt * 397 ^ (this.sud038_year == null ? 0 : this.sud038_year.GetHashCode());
             rt = rt * 397 ^ (this.sud038_smt == null ? 0 : this.sud038_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud038_student_cd == null ? 0 : this.sud038_student_cd.GetHashCode());

@@ -121,7 +121,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud040tl).GetHashCode();
             rt = rt * 397 ^ (this.sud040_year == null ? 0 : this.sud040_year.GetHashCode());
             rt = rt * 397 ^ (this.sud040_smt == null ? 0 : this.sud040_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud040_student_cd == null ? 0 : this.sud040_student_cd.GetHashCode());

@@ -226,7 +226,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud041tl).GetHashCode();
             rt = rt * 397 ^ (this.sud041_year == null ? 0 : this.sud041_year.GetHashCode());
             rt = rt * 397 ^ (this.sud041_smt == null ? 0 : this.sud041_smt.GetHashCode());
             rt = rt * 397 ^ (this.sud041_college_cd == null ? 0 : this.sud041_college_cd.GetHashCode());

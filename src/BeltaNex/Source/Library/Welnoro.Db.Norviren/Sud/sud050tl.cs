@@ -226,7 +226,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud050tl).GetHashCode();
             rt = rt * 397 ^ (this.sud050_student_cd == null ? 0 : this.sud050_student_cd.GetHashCode());
             rt = rt * 397 ^ (this.sud050_year == null ? 0 : this.sud050_year.GetHashCode());
             rt = rt * 397 ^ (this.sud050_smt == null ? 0 : this.sud050_smt.GetHashCode());

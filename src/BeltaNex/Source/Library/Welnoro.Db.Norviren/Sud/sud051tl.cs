@@ -82,7 +82,7 @@ namespace Welnoro.Db.Norviren.tbl
         
         public override int GetHashCode()
         {
-            int rt = this.GetType().GetHashCode();
+            int rt = typeof(sud051tl).GetHashCode();
             rt = rt * 397 ^ (this.sud051_year == null ? 0 : this.sud051_year.GetHashCode());
             rt = rt * 397 ^ (this.sud051_student_year == null ? 0 : this.sud051_student_year.GetHashCode());
             rt = rt * 397 ^ (this.sud051_dept_cd == null ? 0 : this.sud051_dept_cd.GetHashCode());

@@ -34,7 +34,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sum100tl).GetHashCode();
 			hash = (hash * 397) ^ (sum100_student_cd == null ? 0 : sum100_student_cd.GetHashCode());
 			hash = (hash * 397) ^ sum100_seq.GetHashCode();
  			return hash;

@@ -44,7 +44,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun020tl).GetHashCode();
 			hash = (hash * 397) ^ (sun020_year == null ? 0 : sun020_year.GetHashCode());
 			hash = (hash * 397) ^ (sun020_smt == null ? 0 : sun020_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun020_select_tp == null ? 0 : sun020_select_tp.GetHashCode());

@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun021tl).GetHashCode();
 			hash = (hash * 397) ^ (sun021_year == null ? 0 : sun021_year.GetHashCode());
 			hash = (hash * 397) ^ (sun021_smt == null ? 0 : sun021_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun021_apply_gbn == null ? 0 : sun021_apply_gbn.GetHashCode());

@@ -118,7 +118,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun030tl).GetHashCode();
 			hash = (hash * 397) ^ (sun030_year == null ? 0 : sun030_year.GetHashCode());
 			hash = (hash * 397) ^ (sun030_smt == null ? 0 : sun030_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun030_select_tp == null ? 0 : sun030_select_tp.GetHashCode());

@@ -35,7 +35,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun031tl).GetHashCode();
 			hash = (hash * 397) ^ (sun031_year == null ? 0 : sun031_year.GetHashCode());
 			hash = (hash * 397) ^ (sun031_smt == null ? 0 : sun031_smt.GetHashCode());
 			hash = (hash * 397) ^ sun031_seq.GetHashCode();

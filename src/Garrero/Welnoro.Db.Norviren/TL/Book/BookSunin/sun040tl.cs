@@ -41,7 +41,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun040tl).GetHashCode();
 			hash = (hash * 397) ^ (sun040_room_num == null ? 0 : sun040_room_num.GetHashCode());
 			hash = (hash * 397) ^ (sun040_sex == null ? 0 : sun040_sex.GetHashCode());
 			hash = (hash * 397) ^ sun040_num_lmt.GetHashCode();

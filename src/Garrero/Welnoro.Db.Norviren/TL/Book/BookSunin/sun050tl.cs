@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun050tl).GetHashCode();
 			hash = (hash * 397) ^ (sun050_year == null ? 0 : sun050_year.GetHashCode());
 			hash = (hash * 397) ^ (sun050_smt == null ? 0 : sun050_smt.GetHashCode());
 			hash = (hash * 397) ^ sun050_indt.GetHashCode();

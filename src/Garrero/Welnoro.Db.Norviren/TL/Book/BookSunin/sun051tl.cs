@@ -32,7 +32,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun051tl).GetHashCode();
 			hash = (hash * 397) ^ (sun051_demerit_div == null ? 0 : sun051_demerit_div.GetHashCode());
 			hash = (hash * 397) ^ (sun051_demerit_cd == null ? 0 : sun051_demerit_cd.GetHashCode());
  			return hash;

@@ -42,7 +42,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun055tl).GetHashCode();
 			hash = (hash * 397) ^ (sun055_year == null ? 0 : sun055_year.GetHashCode());
 			hash = (hash * 397) ^ (sun055_smt == null ? 0 : sun055_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun055_doc_no == null ? 0 : sun055_doc_no.GetHashCode());

@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun060tl).GetHashCode();
 			hash = (hash * 397) ^ (sun060_year == null ? 0 : sun060_year.GetHashCode());
 			hash = (hash * 397) ^ (sun060_smt == null ? 0 : sun060_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun060_mgbn == null ? 0 : sun060_mgbn.GetHashCode());

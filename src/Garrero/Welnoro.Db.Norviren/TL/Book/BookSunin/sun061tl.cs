@@ -46,7 +46,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun061tl).GetHashCode();
 			hash = (hash * 397) ^ (sun061_year == null ? 0 : sun061_year.GetHashCode());
 			hash = (hash * 397) ^ (sun061_smt == null ? 0 : sun061_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun061_seq == null ? 0 : sun061_seq.GetHashCode());

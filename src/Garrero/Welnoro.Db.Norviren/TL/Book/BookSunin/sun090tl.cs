@@ -34,7 +34,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun090tl).GetHashCode();
 			hash = (hash * 397) ^ (sun090_ymd == null ? 0 : sun090_ymd.GetHashCode());
 			hash = (hash * 397) ^ (sun090_year == null ? 0 : sun090_year.GetHashCode());
 			hash = (hash * 397) ^ (sun090_smt == null ? 0 : sun090_smt.GetHashCode());

@@ -41,7 +41,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun095tl).GetHashCode();
 			hash = (hash * 397) ^ (sun095_ymd == null ? 0 : sun095_ymd.GetHashCode());
 			hash = (hash * 397) ^ (sun095_year == null ? 0 : sun095_year.GetHashCode());
 			hash = (hash * 397) ^ (sun095_smt == null ? 0 : sun095_smt.GetHashCode());

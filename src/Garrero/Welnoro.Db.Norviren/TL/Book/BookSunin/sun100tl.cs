@@ -40,7 +40,7 @@ namespace Welnoro.Db.Norviren.tbl
 
 		public override int GetHashCode()
 		{
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sun100tl).GetHashCode();
 			hash = (hash * 397) ^ (sun100_year == null ? 0 : sun100_year.GetHashCode());
 			hash = (hash * 397) ^ (sun100_smt == null ? 0 : sun100_smt.GetHashCode());
 			hash = (hash * 397) ^ (sun100_bld_div == null ? 0 : sun100_bld_div.GetHashCode());

@@ -654,7 +654,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj010tl).GetHashCode();
             result = (result * 397) ^ (suj010_student_cd == null ? 0 : suj010_student_cd.GetHashCode());
             result = (result * 397) ^ (suj010_serial == null ? 0 : suj010_serial.GetHashCode());
             return result;

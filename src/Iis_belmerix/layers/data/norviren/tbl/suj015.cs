@@ -80,7 +80,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj015tl).GetHashCode();
             result = (result * 397) ^ (suj015_student_cd == null ? 0 : suj015_student_cd.GetHashCode());
             result = (result * 397) ^ (suj015_serial == null ? 0 : suj015_serial.GetHashCode());
             result = (result * 397) ^ suj015_add_dt.GetHashCode();

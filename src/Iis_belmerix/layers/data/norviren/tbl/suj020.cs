@@ -124,7 +124,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj020tl).GetHashCode();
             result = (result * 397) ^ (suj020_student_cd == null ? 0 : suj020_student_cd.GetHashCode());
             result = (result * 397) ^ (suj020_serial == null ? 0 : suj020_serial.GetHashCode());
             return result;

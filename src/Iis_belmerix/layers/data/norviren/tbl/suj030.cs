@@ -173,7 +173,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj030tl).GetHashCode();
             result = (result * 397) ^ (suj030_student_cd == null ? 0 : suj030_student_cd.GetHashCode());
             result = (result * 397) ^ (suj030_serial == null ? 0 : suj030_serial.GetHashCode());
             result = (result * 397) ^ suj030_chg_dt.GetHashCode();

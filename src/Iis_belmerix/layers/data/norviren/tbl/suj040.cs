@@ -96,7 +96,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj040tl).GetHashCode();
             result = (result * 397) ^ (suj040_student_cd == null ? 0 : suj040_student_cd.GetHashCode());
             result = (result * 397) ^ (suj040_serial == null ? 0 : suj040_serial.GetHashCode());
             result = (result * 397) ^ (suj040_year == null ? 0 : suj040_year.GetHashCode());

@@ -89,7 +89,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj050tl).GetHashCode();
             result = (result * 397) ^ (suj050_student_cd == null ? 0 : suj050_student_cd.GetHashCode());
             result = (result * 397) ^ (suj050_serial == null ? 0 : suj050_serial.GetHashCode());
             result = (result * 397) ^ (suj050_year == null ? 0 : suj050_year.GetHashCode());

@@ -110,7 +110,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj060tl).GetHashCode();
             result = (result * 397) ^ (suj060_student_cd == null ? 0 : suj060_student_cd.GetHashCode());
             result = (result * 397) ^ (suj060_serial == null ? 0 : suj060_serial.GetHashCode());
             result = (result * 397) ^ (suj060_year == null ? 0 : suj060_year.GetHashCode());

@@ -110,7 +110,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj070tl).GetHashCode();
             result = (result * 397) ^ (suj070_student_cd == null ? 0 : suj070_student_cd.GetHashCode());
             result = (result * 397) ^ (suj070_serial == null ? 0 : suj070_serial.GetHashCode());
             result = (result * 397) ^ (suj070_year == null ? 0 : suj070_year.GetHashCode());

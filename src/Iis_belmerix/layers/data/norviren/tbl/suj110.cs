@@ -66,7 +66,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj110tl).GetHashCode();
             result = (result * 397) ^ (suj110_curi_num == null ? 0 : suj110_curi_num.GetHashCode());
             result = (result * 397) ^ (suj110_curi_nm == null ? 0 : suj110_curi_nm.GetHashCode());
             return result;

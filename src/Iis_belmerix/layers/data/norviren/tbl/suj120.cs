@@ -59,7 +59,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj120tl).GetHashCode();
             result = (result * 397) ^ (suj120_student_cd == null ? 0 : suj120_student_cd.GetHashCode());
             result = (result * 397) ^ (suj120_serial == null ? 0 : suj120_serial.GetHashCode());
             return result;

@@ -160,7 +160,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj160tl).GetHashCode();
             result = (result * 397) ^ (suj160_student_cd == null ? 0 : suj160_student_cd.GetHashCode());
             result = (result * 397) ^ (suj160_serial == null ? 0 : suj160_serial.GetHashCode());
             result = (result * 397) ^ (suj160_year == null ? 0 : suj160_year.GetHashCode());

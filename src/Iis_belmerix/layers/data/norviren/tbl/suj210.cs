@@ -140,7 +140,7 @@ namespace Welnoro.Db.Norviren.tbl
         }
         public override int GetHashCode()
         {
-            int result = GetType().GetHashCode();
+            int result = typeof(suj210tl).GetHashCode();
             result = (result * 397) ^ (suj210_student_cd == null ? 0 : suj210_student_cd.GetHashCode());
             result = (result * 397) ^ (suj210_serial == null ? 0 : suj210_serial.GetHashCode());
             result = (result * 397) ^ (suj210_div_cd == null ? 0 : suj210_div_cd.GetHashCode());

@@ -38,7 +38,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf060tl).GetHashCode();
 			hash = (hash * 397) ^ (suf060_year == null ? 0 : suf060_year.GetHashCode());
 			hash = (hash * 397) ^ (suf060_smt == null ? 0 : suf060_smt.GetHashCode());
 			hash = (hash * 397) ^ (suf060_div == null ? 0 : suf060_div.GetHashCode());

@@ -53,7 +53,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf110tl).GetHashCode();
 			hash = (hash * 397) ^ (suf110_div == null ? 0 : suf110_div.GetHashCode());
 			hash = (hash * 397) ^ (suf110_tp == null ? 0 : suf110_tp.GetHashCode());
 			hash = (hash * 397) ^ (suf110_year == null ? 0 : suf110_year.GetHashCode());

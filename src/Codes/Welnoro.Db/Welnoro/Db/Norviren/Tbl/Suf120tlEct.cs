@@ -28,7 +28,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf120tl).GetHashCode();
 			hash = (hash * 397) ^ (suf120_year == null ? 0 : suf120_year.GetHashCode());
 			hash = (hash * 397) ^ (suf120_smt == null ? 0 : suf120_smt.GetHashCode());
 			hash = (hash * 397) ^ (suf120_div == null ? 0 : suf120_div.GetHashCode());

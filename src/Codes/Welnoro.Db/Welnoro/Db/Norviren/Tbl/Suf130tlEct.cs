@@ -24,7 +24,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf130tl).GetHashCode();
 			hash = (hash * 397) ^ (suf130_student_cd == null ? 0 : suf130_student_cd.GetHashCode());
 			hash = (hash * 397) ^ suf130_seq.GetHashCode();
 			return hash;

@@ -30,7 +30,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf200tl).GetHashCode();
 			hash = (hash * 397) ^ (suf200_student_cd == null ? 0 : suf200_student_cd.GetHashCode());
 			hash = (hash * 397) ^ suf200_seq.GetHashCode();
 			hash = (hash * 397) ^ (suf200_div == null ? 0 : suf200_div.GetHashCode());

@@ -29,7 +29,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf210tl).GetHashCode();
 			hash = (hash * 397) ^ (suf210_student_cd == null ? 0 : suf210_student_cd.GetHashCode());
 			hash = (hash * 397) ^ suf210_seq.GetHashCode();
 			hash = (hash * 397) ^ (suf210_div == null ? 0 : suf210_div.GetHashCode());

@@ -28,7 +28,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(suf700tl).GetHashCode();
 			hash = (hash * 397) ^ (suf700_serial == null ? 0 : suf700_serial.GetHashCode());
 			hash = (hash * 397) ^ (suf700_reg_no == null ? 0 : suf700_reg_no.GetHashCode());
 			hash = (hash * 397) ^ (suf700_title == null ? 0 : suf700_title.GetHashCode());

@@ -76,7 +76,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sug010tl).GetHashCode();
 			hash = (hash * 397) ^ (sug010_year == null ? 0 : sug010_year.GetHashCode());
 			hash = (hash * 397) ^ (sug010_smt == null ? 0 : sug010_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug010_student_cd == null ? 0 : sug010_student_cd.GetHashCode());

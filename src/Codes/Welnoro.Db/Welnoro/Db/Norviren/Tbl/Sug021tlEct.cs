@@ -20,7 +20,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sug021tl).GetHashCode();
 			hash = (hash * 397) ^ (sug021_div == null ? 0 : sug021_div.GetHashCode());
 			hash = (hash * 397) ^ (sug021_tp == null ? 0 : sug021_tp.GetHashCode());
 			return hash;

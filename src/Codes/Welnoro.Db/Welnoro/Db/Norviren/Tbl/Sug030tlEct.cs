@@ -28,7 +28,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sug030tl).GetHashCode();
 			hash = (hash * 397) ^ (sug030_year == null ? 0 : sug030_year.GetHashCode());
 			hash = (hash * 397) ^ (sug030_smt == null ? 0 : sug030_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug030_college_cd == null ? 0 : sug030_college_cd.GetHashCode());

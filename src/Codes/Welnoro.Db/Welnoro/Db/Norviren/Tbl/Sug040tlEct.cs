@@ -31,7 +31,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sug040tl).GetHashCode();
 			hash = (hash * 397) ^ (sug040_year == null ? 0 : sug040_year.GetHashCode());
 			hash = (hash * 397) ^ (sug040_smt == null ? 0 : sug040_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug040_grad_div == null ? 0 : sug040_grad_div.GetHashCode());

@@ -36,7 +36,7 @@ namespace Welnoro.Db.Norviren.tbl {
 			return false;
 		}
 		public override int GetHashCode() {
-			int hash = GetType().GetHashCode();
+			int hash = typeof(sug110tl).GetHashCode();
 			hash = (hash * 397) ^ (sug110_year == null ? 0 : sug110_year.GetHashCode());
 			hash = (hash * 397) ^ (sug110_smt == null ? 0 : sug110_smt.GetHashCode());
 			hash = (hash * 397) ^ (sug110_student_cd == null ? 0 : sug110_student_cd.GetHashCode());

@@ -60,7 +60,7 @@ public class suc070tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc070tl).GetHashCode();
 			result = (result * 397) ^ (this.suc070_year==null ? 0: this.suc070_year.GetHashCode());
 			result = (result * 397) ^ (this.suc070_smt==null ? 0: this.suc070_smt.GetHashCode());
 			result = (result * 397) ^ this.suc070_add_dt.GetHashCode();

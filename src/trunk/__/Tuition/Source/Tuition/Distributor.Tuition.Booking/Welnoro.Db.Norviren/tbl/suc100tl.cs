@@ -40,7 +40,7 @@ public class suc100tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc100tl).GetHashCode();
 			result = (result * 397) ^ (this.suc100_year==null ? 0: this.suc100_year.GetHashCode());
 			result = (result * 397) ^ (this.suc100_smt==null ? 0: this.suc100_smt.GetHashCode());
 			result = (result * 397) ^ (this.suc100_student_cd==null ? 0: this.suc100_student_cd.GetHashCode());

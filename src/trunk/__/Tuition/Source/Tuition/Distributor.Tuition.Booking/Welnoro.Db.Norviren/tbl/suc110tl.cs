@@ -55,7 +55,7 @@ public class suc110tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc110tl).GetHashCode();
 			result = (result * 397) ^ (this.suc110_year==null ? 0: this.suc110_year.GetHashCode());
 			result = (result * 397) ^ (this.suc110_smt==null ? 0: this.suc110_smt.GetHashCode());
 			result = (result * 397) ^ (this.suc110_student_cd==null ? 0: this.suc110_student_cd.GetHashCode());

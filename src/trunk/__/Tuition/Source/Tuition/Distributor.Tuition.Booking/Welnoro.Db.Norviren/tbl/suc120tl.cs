@@ -50,7 +50,7 @@ public class suc120tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc120tl).GetHashCode();
 			result = (result * 397) ^ (this.suc120_year==null ? 0: this.suc120_year.GetHashCode());
 			result = (result * 397) ^ (this.suc120_smt==null ? 0: this.suc120_smt.GetHashCode());
 			result = (result * 397) ^ (this.suc120_student_cd==null ? 0: this.suc120_student_cd.GetHashCode());

@@ -38,7 +38,7 @@ public class suc122tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc122tl).GetHashCode();
 			result = (result * 397) ^ (this.seq==null ? 0: this.seq.GetHashCode());
 			result = (result * 397) ^ (this.col01==null ? 0: this.col01.GetHashCode());
 	return result;

@@ -43,7 +43,7 @@ public class suc123tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc123tl).GetHashCode();
 			result = (result * 397) ^ (this.seqno==null ? 0: this.seqno.GetHashCode());
 			result = (result * 397) ^ (this.etc01==null ? 0: this.etc01.GetHashCode());
 	return result;

@@ -46,7 +46,7 @@ public class suc125tl
 		{
 			unchecked
 			{
-				int result = GetType().GetHashCode();
+				int result = typeof(suc125tl).GetHashCode();
 				result = (result * 397) ^ (this.suc125_grad_div == null ? 0 : this.suc125_grad_div.GetHashCode());
 				result = (result * 397) ^ (this.suc125_grad_nm == null ? 0 : this.suc125_grad_nm.GetHashCode());
 				result = (result * 397) ^ (this.suc125_dept_cd == null ? 0 : this.suc125_dept_cd.GetHashCode());

@@ -114,7 +114,7 @@ public class suc140tl
 	{
 		unchecked
 		{
-			int result = GetType().GetHashCode();
+			int result = typeof(suc140tl).GetHashCode();
 			result = (result * 397) ^ (this.suc140_year==null ? 0: this.suc140_year.GetHashCode());
 			result = (result * 397) ^ (this.suc140_smt==null ? 0: this.suc140_smt.GetHashCode());
 			result = (result * 397) ^ (this.suc140_student_cd==null ? 0: this.suc140_student_cd.GetHashCode());
