@@ -108,5 +108,15 @@ namespace Welnoro.Db.Norviren.Tests
             Assert.Equal(a.GetHashCode(), sameKey.GetHashCode());
             Assert.NotEqual(a, otherKey);
         }
+
+        private class wps010tlProxy : wps010tl { }
+
+        [Fact]
+        public void A_subclass_such_as_a_lazy_proxy_with_the_same_key_is_found_in_a_hash_set_of_rows()
+        {
+            var rows = new HashSet<wps010tl> { Db.Row<wps010tl>(1) };
+
+            Assert.Contains(Db.Row<wps010tlProxy>(1), rows);
+        }
     }
 }
