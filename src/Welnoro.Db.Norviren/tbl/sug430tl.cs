@@ -155,11 +155,11 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug430tl;
-			if (toladata == null)
+			var other = obj as sug430tl;
+			if (other == null)
 				return false;
-			if (sug430_year == toladata.sug430_year && sug430_smt == toladata.sug430_smt && sug430_student_cd == toladata.sug430_student_cd
-			    && sug430_curi_num == toladata.sug430_curi_num && sug430_course_cls == toladata.sug430_course_cls && sug430_add_dt == toladata.sug430_add_dt)
+			if (sug430_year == other.sug430_year && sug430_smt == other.sug430_smt && sug430_student_cd == other.sug430_student_cd
+			    && sug430_curi_num == other.sug430_curi_num && sug430_course_cls == other.sug430_course_cls && sug430_add_dt == other.sug430_add_dt)
 				return true;
 			return false;
 		}

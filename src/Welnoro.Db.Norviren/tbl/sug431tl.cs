@@ -83,10 +83,10 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug431tl;
-			if (toladata == null)
+			var other = obj as sug431tl;
+			if (other == null)
 				return false;
-			if (sug431_year == toladata.sug431_year && sug431_smt == toladata.sug431_smt && sug431_student_cd == toladata.sug431_student_cd && sug431_add_dt == toladata.sug431_add_dt)
+			if (sug431_year == other.sug431_year && sug431_smt == other.sug431_smt && sug431_student_cd == other.sug431_student_cd && sug431_add_dt == other.sug431_add_dt)
 				return true;
 			return false;
 		}

@@ -56,10 +56,10 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug440tl;
-			if (toladata == null)
+			var other = obj as sug440tl;
+			if (other == null)
 				return false;
-			if (sug440_bank_cd == toladata.sug440_bank_cd && sug440_bank_num == toladata.sug440_bank_num)
+			if (sug440_bank_cd == other.sug440_bank_cd && sug440_bank_num == other.sug440_bank_num)
 				return true;
 			return false;
 		}

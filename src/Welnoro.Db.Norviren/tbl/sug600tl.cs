@@ -569,10 +569,10 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug600tl;
-			if (toladata == null)
+			var other = obj as sug600tl;
+			if (other == null)
 				return false;
-			if (sug600_student_cd == toladata.sug600_student_cd && sug600_year == toladata.sug600_year && sug600_smt == toladata.sug600_smt)
+			if (sug600_student_cd == other.sug600_student_cd && sug600_year == other.sug600_year && sug600_smt == other.sug600_smt)
 				return true;
 			return false;
 		}

@@ -461,12 +461,12 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug602tl;
-			if (toladata == null)
+			var other = obj as sug602tl;
+			if (other == null)
 				return false;
-			if (sug010_year == toladata.sug010_year && sug010_smt == toladata.sug010_smt && sug010_student_cd == toladata.sug010_student_cd
-			    && sug010_curi_belong == toladata.sug010_curi_belong && sug010_curi_num == toladata.sug010_curi_num
-			    && sug010_course_cls == toladata.sug010_course_cls && sug010_chasu == toladata.sug010_chasu)
+			if (sug010_year == other.sug010_year && sug010_smt == other.sug010_smt && sug010_student_cd == other.sug010_student_cd
+			    && sug010_curi_belong == other.sug010_curi_belong && sug010_curi_num == other.sug010_curi_num
+			    && sug010_course_cls == other.sug010_course_cls && sug010_chasu == other.sug010_chasu)
 				return true;
 			return false;
 		}

@@ -164,11 +164,11 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug610tl;
-			if (toladata == null)
+			var other = obj as sug610tl;
+			if (other == null)
 				return false;
-			if (sug610_year == toladata.sug610_year && sug610_smt == toladata.sug610_smt && sug610_chasu == toladata.sug610_chasu
-			    && sug610_curi_num == toladata.sug610_curi_num && sug610_course_cls == toladata.sug610_course_cls)
+			if (sug610_year == other.sug610_year && sug610_smt == other.sug610_smt && sug610_chasu == other.sug610_chasu
+			    && sug610_curi_num == other.sug610_curi_num && sug610_course_cls == other.sug610_course_cls)
 				return true;
 			return false;
 		}

@@ -389,11 +389,11 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as sug620tl;
-			if (toladata == null)
+			var other = obj as sug620tl;
+			if (other == null)
 				return false;
-			if (sug620_year == toladata.sug620_year && sug620_smt == toladata.sug620_smt && sug620_chasu == toladata.sug620_chasu
-			    && sug620_student_cd == toladata.sug620_student_cd && sug620_curi_num == toladata.sug620_curi_num && sug620_course_cls == toladata.sug620_course_cls)
+			if (sug620_year == other.sug620_year && sug620_smt == other.sug620_smt && sug620_chasu == other.sug620_chasu
+			    && sug620_student_cd == other.sug620_student_cd && sug620_curi_num == other.sug620_curi_num && sug620_course_cls == other.sug620_course_cls)
 				return true;
 			return false;
 		}

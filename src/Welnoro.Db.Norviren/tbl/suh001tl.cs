@@ -74,10 +74,10 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as suh001tl;
-			if (toladata == null)
+			var other = obj as suh001tl;
+			if (other == null)
 				return false;
-			if (suh001_div == toladata.suh001_div && suh001_seq == toladata.suh001_seq)
+			if (suh001_div == other.suh001_div && suh001_seq == other.suh001_seq)
 				return true;
 			return false;
 		}

@@ -101,11 +101,11 @@ namespace Welnoro.Db.Norviren.tbl
 		{
 			if (obj == null)
 				return false;
-			var toladata = obj as suh011tl;
-			if (toladata == null)
+			var other = obj as suh011tl;
+			if (other == null)
 				return false;
-			if (suh011_year == toladata.suh011_year && suh011_div == toladata.suh011_div && suh011_college_cd == toladata.suh011_college_cd
-			    && suh011_student_year == toladata.suh011_student_year && suh011_comdiv_cd == toladata.suh011_comdiv_cd && suh011_seq == toladata.suh011_seq)
+			if (suh011_year == other.suh011_year && suh011_div == other.suh011_div && suh011_college_cd == other.suh011_college_cd
+			    && suh011_student_year == other.suh011_student_year && suh011_comdiv_cd == other.suh011_comdiv_cd && suh011_seq == other.suh011_seq)
 				return true;
 			return false;
 		}
